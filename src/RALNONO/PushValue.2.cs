@@ -1,0 +1,5 @@
+using RALNONO;
+
+namespace RALNONO
+{
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+using SLua;
+
+[CustomLuaClass]
+public class ResourcesLoader
+{
+    /// <summary>
+    /// Loads an asset from the Resources folder.
+    /// </summary>
+    public static Object Load(string path, bool Clone)
+    {
+        // When no asset exists at the path the result is null, and cloning it will then fail.
+        var asset = (Object)Resources.Load(path);
+        
+        // With Clone false the shared loaded asset itself is returned, so changing it affects
+        // every other user of that asset.
+        return Clone ? Object.Instantiate(asset) : asset;
+    }
+}

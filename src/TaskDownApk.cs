@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Diagnostics;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using VeldaVel.Res;
+
+public class TaskDownApk{
+	public string apkFile = "apk/";
+
+	public IEnumerator DownApk(){
+		float fTimeout = 5;
+		WWW www = new WWW(VeldaVel.AutoUpdate.UpdateCfg.It.updateRoot + apkFile + "version.ini");
+		yield return www;
+		if(www.error != null){
+			Debug.Log(www.error);
+			yield break;
+		}
+		float remoteVersion = float.Parse(System.Text.Encoding.Default.GetString(www.bytes));
+		float localVerion = float.Parse(Application.version);
+		Debug.Log(remoteVersion.ToString()+" "+localVerion.ToString());
+		String path=VeldaVel.AutoUpdate.UpdateCfg.It.GetTargetPath()+"mochong.apk";
+		if(remoteVersion > localVerion){
+			//version newer 
+			WWW wwwDown=new WWW(VeldaVel.AutoUpdate.UpdateCfg.It.updateRoot + apkFile+"mochong.apk");
+			CyriZoApp.It.wwwDone = wwwDown;
+			yield return wwwDown;
+			if(wwwDown.error != null){
+				Debug.Log(wwwDown.error);
+				yield break;
+			}
+			Debug.Log("down ok...");
+			using (FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write))
+			{
+			    fileStream.Write(wwwDown.bytes, 0, wwwDown.bytes.Length);
+				fileStream.Flush();
+				fileStream.Close();
+			}
+			Debug.Log("write ok...");
+			UnityAndroidUtils.installApk(path);
+		}
+		else{
+			File.Delete(path);
+			CyriZoApp.It.SetDownTable();
+		}
+	}
+}
