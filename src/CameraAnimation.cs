@@ -1,7 +1,4 @@
-using VeldaVel.ALG;
 using VeldaVel.Res;
-using VeldaVel.UI;
-using VeldaVel.VO;
 using UnityEngine;
 
 public class CameraAnimation : MonoBehaviour

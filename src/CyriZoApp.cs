@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using VeldaVel.AutoUpdate;
-using VeldaVelTask;
 
 /// <summary>
 /// Startup state machine driven from Update: each state is handled once, then parked in

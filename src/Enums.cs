@@ -1,3 +1,6 @@
+global using Level = behaviac.Level; // the generated trees name the agent behaviac.Level
+global using eBattleMode = behaviac.eBattleMode; // one enum, also named behaviac.eBattleMode by the generated trees
+global using InOutFlag = TestResult;
 using System;
 
 public enum eGameTribe : int
@@ -19,7 +22,8 @@ public enum eGameForce : int
     BLUE_FORCE = 1,	// The first force
     RED_FORCE = 2,	// The second force
     YELLOW_FORCE = 4,	// The third force
-    ALL_FORCE = 7	// all forces
+    ALL_FORCE = 7,	// all forces
+    NONE_FORCE = ALL_FORCE,	// no force filter (Level counts every role), so the same bits as ALL_FORCE
 };
 
 /// <summary>
@@ -74,6 +78,7 @@ public enum eHolderType
     HOLDER_OFF_MESH_LINK
 }
 
+namespace behaviac {
 public enum eBattleMode
 {
 	BATTLE_NONE,
@@ -84,6 +89,7 @@ public enum eBattleMode
 	BATTLE_GOLD,
 	BATTLE_HOSTAGE,
     BATTLE_PARKOUR
+}
 }
 
 /// <summary>
@@ -109,6 +115,7 @@ public enum eRPVType
     _PF,
 
     Length,
+    SPD,    // speed: not among the 15 values a hero array carries, so it stands after Length
 };
 
 public enum eRPVExtend
@@ -159,7 +166,7 @@ public enum UCOrientation
 /// <summary>
 /// Values are layer indices, so they must match the project's layer settings.
 /// </summary>
-public enum LAYER
+public enum Layer
 {
     Default = 0,
     TransparentFX = 1,
@@ -190,6 +197,7 @@ internal enum ParamID
 public enum TestResult
 {
     In,
+    InFlag = In,
     Front,
     Back,
     Up,
@@ -204,6 +212,7 @@ public interface ScopeSelector
     void SetCenter(UnityEngine.Vector3 center);
     void SetRotation(float angle);
     void SetSize(UnityEngine.Vector3 size);
+    public static class eTestStatus { public const TestResult IN = TestResult.In; }
 };
 
 public enum NotificationIcon

@@ -507,6 +507,18 @@ public class GTResourceManager: GTResourceManagerBase
         return data;
     }
 
+    /// <summary>
+    /// The bytes of a pak entry, or null when no pak has it; the pak index is read on first use.
+    /// </summary>
+    internal static byte[] ReadPak(string name)
+    {
+        if (m_pak == null)
+        {
+            InitPak();
+        }
+        return m_pak.ContainsKey(name) ? ReadPakFileData(name) : null;
+    }
+
     private static IEnumerator ReadPakFileData(string name, ObjectHolder holder)
     {
         string apk_name = Application.streamingAssetsPath + "/" + name;

@@ -793,6 +793,14 @@ public class GTTools
     }
 
     /// <summary>
+    /// 改变对象shader,更改颜色: 1 red, 2 green, 3 blue, any other value white.
+    /// </summary>
+    public static void ChangeShader(GameObject body, string shaderName, int intCol)
+    {
+        ChangeShader(body, shaderName, intCol == 1 ? Color.red : intCol == 2 ? Color.green : intCol == 3 ? Color.blue : Color.white);
+    }
+
+    /// <summary>
     /// svrTime is seconds since 1970; one second is 10,000,000 ticks. The epoch is moved to local
     /// time first, so the result is local.
     /// </summary>

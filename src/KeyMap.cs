@@ -63,4 +63,6 @@ public enum KeyMap : int
     CC_Skill_29,
     CC_Skill_30,
     CC_SkillEnd,
+    KEY_NONE = CC_None,
+    CC_ActiveSkillStart = CC_Attack,    // active skills are CC_Skill_1..30
 };

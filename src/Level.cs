@@ -9,6 +9,7 @@ using LitJson;
 /// <summary>
 /// 关卡
 /// </summary>
+namespace behaviac {
 [behaviac.TypeMetaInfo("Level", "Level -> Agent")]
 public class Level : behaviac.Agent
 {
@@ -1596,4 +1597,5 @@ public class Level : behaviac.Agent
         return nAuto;
     }
 
+}
 }

@@ -1,5 +1,6 @@
 using System;
 using SLua;
+using LuaInterface;
 public class Lua_ListEffect : LuaObject {
 	public Lua_ListEffect() {}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]

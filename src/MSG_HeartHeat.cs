@@ -1,5 +1,4 @@
 using System;
-using SOLTANO;
 using RALNONO;
 using System.Net.Sockets;
 

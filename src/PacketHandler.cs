@@ -4,8 +4,6 @@ using System.IO;
 using UnityEngine;
 using LitJson;
 using ICSharpCode.SharpZipLib.Zip.Compression;
-using energonws;
-using VeldaVelLogic;
 using Antlr4.Runtime;
 using Ionic.Zip;
 using Antlr4.Runtime.Misc;
@@ -16,12 +14,12 @@ using position = System.Int32;
 using position_or_int = System.Int32;
 using ICSharpCode.SharpZipLib.Zip;
 using UnityEngine.UI;
-using MessageBuf;
 
 public class PacketHandler
 {
 
     public static SocketThread	battleThread = null;
+    public const int ST_NET_CONNECTED = (int)ScriptState.ID.NET_CONNECTED, ST_NET_ERROR = (int)ScriptState.ID.NET_ERROR;
 
     delegate bool	Handler(short id, byte[] data);
     class Uncompressor

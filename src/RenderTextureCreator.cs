@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using SLua;
 
 public class TextureHolder
 {
@@ -15,6 +16,7 @@ public class ByteHolder
 /// Each instance owns one off-screen camera on its own layer, drawing into a square render texture
 /// that the owner's UITexture displays.
 /// </summary>
+[CustomLuaClass]
 public class RenderTextureCreator : MonoBehaviour
 {
     /// 开始层级

@@ -7,7 +7,7 @@ public class ResourcesLoader
     /// <summary>
     /// Loads an asset from the Resources folder.
     /// </summary>
-    public static Object Load(string path, bool Clone)
+    public static Object Load(string path, bool Clone = false)
     {
         // When no asset exists at the path the result is null, and cloning it will then fail.
         var asset = (Object)Resources.Load(path);
@@ -15,5 +15,10 @@ public class ResourcesLoader
         // With Clone false the shared loaded asset itself is returned, so changing it affects
         // every other user of that asset.
         return Clone ? Object.Instantiate(asset) : asset;
+    }
+
+    public static T Load<T>(string path, bool Clone = false) where T : Object
+    {
+        return Load(path, Clone) as T;
     }
 }

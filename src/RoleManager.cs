@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using VeldaVelLogic;
 
 /// <summary>
 /// 管理游戏中的角色对象.

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using VeldaVelLogic;
 using LitJson;
-using Role18;
-using Newbattle.Message;
 /// <summary>
 /// 阵营推推乐功能
 /// 

@@ -1,10 +1,5 @@
 using UnityEngine;
 
-public interface ScopeSelector
-{
-    TestResult Test(Vector3 point);
-}
-
 public class BoxSelector : ScopeSelector
 {
     private Vector3 mSize = Vector3.zero;

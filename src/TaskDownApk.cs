@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using System.Diagnostics;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using GTGameGlobal; 
 using UnityEngine;
 
 

@@ -31,3 +31,20 @@ namespace LitJson
         public Type Type;
     }
 }
+
+namespace LitJson
+{
+    /// <summary>
+    /// JsonData.ToDouble of the project's LitJson copy: any JSON number (or numeric text) as a double.
+    /// </summary>
+    public static class JsonDataExtensions
+    {
+        public static double ToDouble(this JsonData data)
+        {
+            if (data.IsDouble) return (double)data;
+            if (data.IsInt) return (int)data;
+            if (data.IsLong) return (long)data;
+            return double.Parse(data.ToString(), System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -19,6 +19,7 @@ namespace RALNONO
             Again,
             Success,
             Fail,
+            Abort,  // condition false: not started, status left as it was
         }
         public enum ConvertToVector3Type
         {
@@ -34,7 +35,8 @@ namespace RALNONO
             CHECKFAIL,
 			RUNNING,
 			FAIL,
-			DONE
+			DONE,
+			IDLE = UNINITED, READY = UNINITED, READY_TO_EXIT = DONE,
 		}
         public LinkedListNode<AC> listnode { get; private set; }
         private RunStatus mStatus;

@@ -1,4 +1,3 @@
-using Map;
 using System;
 namespace RALNONO
 {
@@ -13,7 +12,7 @@ namespace RALNONO
 		{
 			if (k.Equals("id", StringComparison.OrdinalIgnoreCase))
 			{
-				AC.ConvertToNumber(AC.Parse(v), out this.typeid);
+				AC.ConvertToNumber(AC.Parse(v), ref this.typeid);
 			}
 			else
 			{

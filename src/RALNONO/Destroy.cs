@@ -13,7 +13,7 @@ namespace RALNONO
 		{
 			base.OnEnter();
 			Transform transform = null;
-			AC.ConvertToTransform(this.data.FindObject(this.target), out transform);
+			AC.ConvertToTransform(this.data.FindObject(this.target), ref transform);
 			if (transform == null)
 			{
 				base.Warning("target is error", new object[0]);

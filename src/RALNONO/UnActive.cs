@@ -36,7 +36,7 @@ namespace RALNONO
 			}
 			else
 			{
-				AC.ConvertToTransform(this.mTarget, out transform);
+				AC.ConvertToTransform(this.mTarget, ref transform);
 			}
 			if (transform == null)
 			{

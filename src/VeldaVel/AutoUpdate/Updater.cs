@@ -195,7 +195,7 @@ namespace VeldaVel.AutoUpdate
         {
             // This is a static library setting: zip entry names are decoded as UTF-8 for every
             // archive opened afterwards in this process.
-            ICSharpCode.SharpZipLib.Zip.ZipConstants.DefaultCodePage = Encoding.UTF8.CodePage;
+            ICSharpCode.SharpZipLib.Zip.ZipStrings.CodePage = Encoding.UTF8.CodePage;
             {
                 //删除生成的install.apk文件
                 string filePath = UpdateCfg.It.GetTargetPath() + "install.apk";

@@ -1,4 +1,3 @@
-using VeldaVel.Utils;
 
 namespace VeldaVel.AutoUpdate
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using VeldaVel.Logic;
 
 namespace VeldaVel.Res
 {

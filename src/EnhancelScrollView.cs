@@ -1,0 +1,7 @@
+using UnityEngine;
+using SLua;
+
+[CustomLuaClass]
+public class EnhancelScrollView : MonoBehaviour
+{
+}

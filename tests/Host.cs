@@ -1,0 +1,50 @@
+// Test helper: starts the program as stubs/Player does, in a fresh folder, and runs its frames.
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class Host
+{
+    /// <summary>The repository's data folder (the README's example).</summary>
+    public static string RepoData
+    {
+        get
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "Game.csproj")))
+                dir = dir.Parent;
+            return Path.Combine(dir.FullName, "data");
+        }
+    }
+
+    /// <summary>A new empty folder under the system's temp folder.</summary>
+    public static string NewFolder()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    /// <summary>Resets the engine and starts the program on the data folder; returns the persistent folder.</summary>
+    public static string Start(string data = null, string battle = null, string persistent = null)
+    {
+        PlayerLoop.Reset();
+        persistent = persistent ?? Path.Combine(NewFolder(), "persistent");
+        Player.Setup(data ?? RepoData, persistent, battle);
+        return persistent;
+    }
+
+    /// <summary>Runs frames until the condition holds or the frame limit passes; returns whether it held.</summary>
+    public static bool RunUntil(Func<bool> done, int frames = 300, float dt = 1f / 30f)
+    {
+        for (int i = 0; i < frames; i++)
+        {
+            if (done()) return true;
+            PlayerLoop.RunFrame(dt);
+        }
+        return done();
+    }
+}
