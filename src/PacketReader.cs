@@ -10,7 +10,7 @@ public class PacketReader
 {
     static readonly PacketReader sInstance = new PacketReader();
     byte[] m_Data;
-    public int m_ReadPos;
+    int m_ReadPos;
 
     /// <summary>One shared reader; BeginRead rewinds it, so read a body before beginning the next.</summary>
     public static PacketReader instance()
