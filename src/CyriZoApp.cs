@@ -156,10 +156,8 @@ public class CyriZoApp : MonoBehaviour
 		if( _state == enumAppState.State_DownApk)
 		{
 			SetSateFree();
-			// Download runs as a coroutine, but SetDownTable moves on right away without waiting
-			// for it to finish.
+			// TaskDownApk moves on to DownTable itself when the server has no newer APK.
 			StartCoroutine( new TaskDownApk().DownApk());
-			SetDownTable();
 		}
 		// 下载更新
 		if( enumAppState.State_DownTable == _state)

@@ -349,7 +349,7 @@ public class Level : behaviac.Agent
 
             if (mLevelConfig.raid != null)
             {
-                JsonData jsonData = mLevelConfig.raid["CopyType"];
+                JsonData jsonData = mLevelConfig.raid.Get("CopyType");
                 if (jsonData != null)
                 {
                     result = (int)jsonData.ToDouble();
@@ -368,7 +368,7 @@ public class Level : behaviac.Agent
     {
         if (mLevelConfig == null || mLevelConfig.raid == null)
             return 0;
-        JsonData tChapter = mLevelConfig.raid["Chapter"];
+        JsonData tChapter = mLevelConfig.raid.Get("Chapter");
         if (tChapter == null)
             return 0;
         return (int)tChapter.ToDouble();
@@ -382,7 +382,7 @@ public class Level : behaviac.Agent
     {
         if (mLevelConfig == null || mLevelConfig.raid == null)
             return 0;
-        JsonData tIndex = mLevelConfig.raid["Index"];
+        JsonData tIndex = mLevelConfig.raid.Get("Index");
         if (tIndex == null)
             return 0;
         return (int)tIndex.ToDouble();
@@ -644,7 +644,7 @@ public class Level : behaviac.Agent
         if (levelConfig != null && levelConfig.raid != null)
         {
 
-            JsonData copyid_jason = levelConfig.raid["CopyID"];
+            JsonData copyid_jason = levelConfig.raid.Get("CopyID");
             if (copyid_jason != null)
             {
                 int copyid = (int)copyid_jason.ToDouble();
@@ -764,7 +764,7 @@ public class Level : behaviac.Agent
 
 
         // raid is read without a null check here and below, so this point requires raid to be set.
-        JsonData time = mLevelConfig.raid["time"];
+        JsonData time = mLevelConfig.raid.Get("time");
         if (time != null)
         {
             _max_duration = (int)time.ToDouble();
@@ -1503,7 +1503,7 @@ public class Level : behaviac.Agent
     [behaviac.MethodMetaInfo("初始化阵营战底部技能栏", "初始化阵营战底部技能栏")]
     public behaviac.EBTStatus InstallBTCampWarSkills()
     {
-        UIBattleSkill.Intance.Init();
+        UIBattleCpWarSkill.Intance.Init();
         return behaviac.EBTStatus.BT_SUCCESS;
     }
 

@@ -492,8 +492,8 @@ public class LevelConfig
         if (data == null)
             return;
 
-        raid = data ["raid"];
-        JsonData myHeros_groupID = data ["local_group"];
+        raid = data.Get("raid");
+        JsonData myHeros_groupID = data.Get("local_group");
         if (myHeros_groupID != null)
         {
             // Role.local_group is static and shared; it falls back to group 0 when the field is
@@ -504,9 +504,9 @@ public class LevelConfig
         {
             Role.local_group = 0;
         }
-        LoadProperty (data ["heros"]);
+        LoadProperty (data.Get("heros"));
         Load (data["sceneid"].ToString ());
-        JsonData tree = data["behaviorTree"];
+        JsonData tree = data.Get("behaviorTree");
         if (tree != null)
         {
             behaviacTree = tree.ToString();
@@ -516,7 +516,7 @@ public class LevelConfig
             }
         }
 
-        JsonData fce = data["force"];
+        JsonData fce = data.Get("force");
         if (fce != null)
         {
             force = (eGameForce)fce.ToDouble();
@@ -551,31 +551,31 @@ public class LevelConfig
                             continue;
                         HeroItem item = new HeroItem();
 
-                        JsonData force = monster_property["Force"];
+                        JsonData force = monster_property.Get("Force");
                         if (force != null)
                         {
                             item.force = ((eGameForce)force.ToDouble());
                         }
 
-                        JsonData level = monster_property["Level"];
+                        JsonData level = monster_property.Get("Level");
                         if (level != null)
                         {
                             item.level = (int)level.ToDouble();
                         }
 
-                        JsonData destinylevel = monster_property["DestinyLevel"];
+                        JsonData destinylevel = monster_property.Get("DestinyLevel");
                         if (destinylevel != null)
                         {
                             item.destinyLevel = (int)destinylevel.ToDouble();
                         }
 
-                        JsonData objectID = monster_property["ObjectID"];
+                        JsonData objectID = monster_property.Get("ObjectID");
                         if (objectID != null)
                         {
                             item.object_id = (int)objectID.ToDouble();
                         }
 
-                        JsonData position = monster_property["Position"];
+                        JsonData position = monster_property.Get("Position");
                         if (position != null)
                         {
                             item.heroPos = new HeroItem.HeroPos();
@@ -585,7 +585,7 @@ public class LevelConfig
                             item.heroPos.rotation = (float)position[3].ToDouble();
                         }
                       
-                        item.property = monster_property[Role.PROPERTY_NAME];
+                        item.property = monster_property.Get(Role.PROPERTY_NAME);
                         item.typeid = typeid;
               
                         heros_list.Add(item);

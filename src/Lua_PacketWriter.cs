@@ -307,7 +307,6 @@ public class Lua_PacketWriter : LuaObject
         try
         {
             var self = (PacketWriter)checkSelf(l);
-            // Always 0; use m_WritePos or the length of the EndWrite result instead.
             int len = self.GetDataLen();
             pushValue(l, true);
             pushValue(l, len);

@@ -169,7 +169,7 @@ public class Luncher : MonoBehaviour
 
         // The lua path under the external folder marks a finished extraction; extracting runs only
         // on first launch or after that path is removed.
-        if (!File.Exists(GTResourceManagerBase.GetExtPath() + "/lua"))
+        if (!Directory.Exists(GTResourceManagerBase.GetExtPath() + "/lua"))
         {
             yield return StartCoroutine(GTResourceManagerBase.ExtractFilesFromAPK());
         }

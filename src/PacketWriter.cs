@@ -267,11 +267,11 @@ public partial class PacketWriter
     }
 
     /// <summary>
-    /// Always returns 0, whatever has been written.
+    /// Length of the packet EndWrite will return: the bytes written so far plus the end marker.
     /// </summary>
     public int GetDataLen()
     {
-        return 0;
+        return m_WritePos + 1;
     }
 
     #endregion

@@ -9,9 +9,12 @@ public class ResourcesLoader
     /// </summary>
     public static Object Load(string path, bool Clone = false)
     {
-        // When no asset exists at the path the result is null, and cloning it will then fail.
         var asset = (Object)Resources.Load(path);
-        
+        if (asset == null)
+        {
+            GTDebug.LogError("can't load res:" + path);
+            return null;
+        }
         // With Clone false the shared loaded asset itself is returned, so changing it affects
         // every other user of that asset.
         return Clone ? Object.Instantiate(asset) : asset;

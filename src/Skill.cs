@@ -613,7 +613,9 @@ public class SkillSet
         }
         skill.data = data;
         skill.start();
-        return true;
+        if (skill.status != AC.RunStatus.FAIL) return true;
+        skill.stop();
+        return false;
 	}
 
     public void Clear()

@@ -113,13 +113,11 @@ public partial class SocketThread
 
                 if (thread.m_thread_send != null)
                 {
-                    thread.m_thread_send.Abort();
                     thread.m_thread_send = null;
                 }
 
                 if (thread.mReceiveThread != null)
                 {
-                    thread.mReceiveThread.Abort();
                     thread.mReceiveThread = null;
                 }
             }
@@ -194,7 +192,7 @@ public partial class SocketThread
         {
             m_thread_send = new Thread(ThreadSend);
             m_thread_send.IsBackground = true;
-            m_thread_send.Start(this);
+            m_thread_send.Start();
         }
         lock (mPackDataList)
         {
@@ -225,7 +223,7 @@ public partial class SocketThread
             {
                 for (int i = 0; i < buff_backup.size; i++)
                 {
-                    int length = m_socket.Send(buff_backup[i]);
+                    try { int length = m_socket.Send(buff_backup[i]); } catch (Exception) { return; } // socket closed: the thread ends
                 }
                 buff_backup.Clear();
             }
@@ -246,7 +244,6 @@ public partial class SocketThread
         if (m_socket != null)
         {
             m_socket.Close();
-            m_thread_send.Abort();
             m_socket = null;
             UnityEngine.Debug.Log("socket close");
         }
@@ -340,6 +337,7 @@ public class SockForm : LitJson.JsonData
                     enter.EnterCode = (int)data["EnterCode"];
                     enter.MsgNo = PacketHandler.MsgNo;
                     enter.SvrID = (int)data["SvrID"]; //解决定时重连后发包包没包含serverid的问题
+                    PacketHandler.battleThread = mThread; // the socket that enters the battle room carries the battle
 
                     writer.BeginWrite(MessageID);
                     enter.Write(writer);

@@ -8,8 +8,8 @@ using UnityEngine;
 
 /// <summary>
 /// Base of every table manager: reads the UTF-8 comma-separated file at TablePath(). Row 0 names the
-/// fields of V; data rows start at indexRead(). A later row with a key already seen replaces the
-/// earlier one in GetItem, while GetAllItem keeps every row in file order.
+/// fields of V; data rows start at indexRead(). GetItem returns the first row with a key, while
+/// GetAllItem keeps every row in file order.
 /// </summary>
 public abstract class TableManager<K, V>
 {
@@ -69,11 +69,8 @@ public abstract class TableManager<K, V>
         var types = new Type[header.Count];
         for (int c = 0; c < header.Count; c++)
         {
-            string name = header[c].Trim();
-            FieldInfo f = typeof(V).GetField(name, BindingFlags.Public | BindingFlags.Instance);
-            PropertyInfo p = f == null ? typeof(V).GetProperty(name, BindingFlags.Public | BindingFlags.Instance) : null;
+            FieldInfo f = typeof(V).GetField(header[c].Trim(), BindingFlags.Public | BindingFlags.Instance);
             if (f != null) { types[c] = f.FieldType; setters[c] = f.SetValue; }
-            else if (p != null && p.CanWrite) { types[c] = p.PropertyType; setters[c] = p.SetValue; }
         }
         for (int r = Math.Max(indexRead(), 1); r < rows.Count; r++)
         {
@@ -97,21 +94,15 @@ public abstract class TableManager<K, V>
             K key = MakeKey(row);
             if (mItems.ContainsKey(key))
                 Debug.LogWarning(path + " row " + r + ": duplicate key " + key);
-            mItems[key] = row;
+            else
+                mItems[key] = row;
             mRows.Add(row);
         }
     }
 
     private static object ParseCell(string s, Type t)
     {
-        if (t == typeof(string))
-            return s;
-        s = s.Trim();
-        if (t.IsEnum)
-            return Enum.Parse(t, s, true);
-        if (t == typeof(bool) && (s == "0" || s == "1"))
-            return s == "1";
-        return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
+        return t == typeof(string) ? s : System.Convert.ChangeType(s.Trim(), t, CultureInfo.InvariantCulture);
     }
 
     /// <summary>

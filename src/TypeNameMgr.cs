@@ -92,18 +92,17 @@ public class TypeNameMgr : TableManager<int, TypeName>
     public string GetName(int sex)
     {
         GetColCount();
-        // Random.Range(int, int) excludes its upper bound, so this yields 0..GetXingCount-1.
-        int row_xing = UnityEngine.Random.Range(0, GetXingCount);
+        // Keys run 1..count; Random.Range(int, int) excludes its upper bound.
+        int row_xing = UnityEngine.Random.Range(1, GetXingCount + 1);
         int row_mingz;
         if (sex == 1)
         {
-            // The +1 makes the given-name range inclusive of the count itself.
-            row_mingz = UnityEngine.Random.Range(0, GetNan_mingCount + 1);
+            row_mingz = UnityEngine.Random.Range(1, GetNan_mingCount + 1);
             return this.GetItem(row_xing).xing + this.GetItem(row_mingz).nan_ming;
         }
         else
         {
-            row_mingz = UnityEngine.Random.Range(0, GetNvMingCount + 1);
+            row_mingz = UnityEngine.Random.Range(1, GetNvMingCount + 1);
             return this.GetItem(row_xing).xing + this.GetItem(row_mingz).nv_ming;
         }
     }

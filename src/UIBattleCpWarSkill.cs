@@ -129,6 +129,7 @@ public class UIBattleCpWarSkill : MonoBehaviour {
             EditItemInfo(item, skill_info[i]);
 			skillbox[i] = item;
             item.onClick = skillcallback;
+            item.campwartarget = this;
         }
 
         // The template button is hidden after cloning so only the four slot copies remain visible.

@@ -386,7 +386,7 @@ public class UIGridEx : MonoBehaviour
 		// Vertical layout swaps axes: lines run along x and cells within a line along y.
 		Vector3 pos = (Arrangement.Horizontal == arrangement) ?  
 						new Vector3(m_CellSize[0] * x, -m_CellSize[1] * y, posz) :
-						new Vector3(m_CellSize[1] * y, -m_CellSize[0] * x, posz);
+						new Vector3(m_CellSize[0] * y, -m_CellSize[1] * x, posz);
 		// 更新位置
 		pos.x += m_offset[0];
 		pos.y += m_offset[1];
@@ -427,16 +427,17 @@ public class UIGridEx : MonoBehaviour
 			//计算显示界面的格子区域
 			int begin_row = 0;
 			int end_row = 0;
+			int pr = (Arrangement.Horizontal == arrangement) ? 1 : 0;
 			if (m_GridOffsetPos[1] < 0f)
 			{
 				// 如果界面的索引坐标为负数，说明超过了界面左上角。从界面左上角开始计算格子索引
 				begin_row = (int)(-m_GridOffsetPos[1]);
 				// Ceiling of page size minus offset, so a partly visible last row is still built.
-				end_row = (int)(m_GridPerPage[1] - m_GridOffsetPos[1]) + ((0 == (m_GridPerPage[1] - m_GridOffsetPos[1]) % 1f) ? 0 : 1);
+				end_row = (int)(m_GridPerPage[pr] - m_GridOffsetPos[1]) + ((0 == (m_GridPerPage[pr] - m_GridOffsetPos[1]) % 1f) ? 0 : 1);
 			}
 			else
 			{
-				end_row = (int)(m_GridPerPage[1] - m_GridOffsetPos[1]) + ((0 == (m_GridPerPage[1] - m_GridOffsetPos[1]) % 1f) ? 0 : 1);
+				end_row = (int)(m_GridPerPage[pr] - m_GridOffsetPos[1]) + ((0 == (m_GridPerPage[pr] - m_GridOffsetPos[1]) % 1f) ? 0 : 1);
 			}
 			// Never build past the last line of data.
 			end_row = Math.Min(end_row, m_GridLayout[0]);
@@ -447,11 +448,11 @@ public class UIGridEx : MonoBehaviour
 			if (m_GridOffsetPos[0] < 0f)
 			{	
 				begin_col = (int)(-m_GridOffsetPos[0]);
-				end_col = (int)(m_GridPerPage[0] - m_GridOffsetPos[0]) + ((0 == (m_GridPerPage[0] - m_GridOffsetPos[0]) % 1f) ? 0 : 1);
+				end_col = (int)(m_GridPerPage[1 - pr] - m_GridOffsetPos[0]) + ((0 == (m_GridPerPage[1 - pr] - m_GridOffsetPos[0]) % 1f) ? 0 : 1);
 			}
 			else
 			{
-				end_col = (int)(m_GridPerPage[0] - m_GridOffsetPos[0]) + ((0 == (m_GridPerPage[0] - m_GridOffsetPos[0]) % 1f) ? 0 : 1);
+				end_col = (int)(m_GridPerPage[1 - pr] - m_GridOffsetPos[0]) + ((0 == (m_GridPerPage[1 - pr] - m_GridOffsetPos[0]) % 1f) ? 0 : 1);
 			}
 			end_col = Math.Min(end_col, m_GridLayout[1]);
 			
@@ -471,7 +472,7 @@ public class UIGridEx : MonoBehaviour
 				GridData data = m_activelist[index];
 				if (null == data.trans ||
 					data.row < begin_row || data.col < begin_col ||
-					data.row >= end_row || data.col >= end_col)
+					data.row >= end_row || data.col >= end_col || data.row * gridpageperlevel + data.col >= m_CellCount)
 				{
 					m_activelist.RemoveAt(index);
 					if (null != data.trans)
@@ -488,7 +489,7 @@ public class UIGridEx : MonoBehaviour
 			// matched by its position in the list.
 			for (int y = begin_row; y < end_row; ++y)
 			{
-				for (int x = begin_col; x < end_col; ++x)
+				for (int x = begin_col; x < end_col && y * gridpageperlevel + x < m_CellCount; ++x)
 				{
 					GridData data = null;
 					if (m_activelist.size > index)
@@ -631,7 +632,7 @@ public class UIGridEx : MonoBehaviour
 		if (oldoffsetx > m_PageViewSize[0]) oldoffsetx = m_PageViewSize[0];
 		
 		float oldoffsety = m_offset[1] + relative.y;
-		if (oldoffsety < -m_PageViewSize[0]) oldoffsety = -m_PageViewSize[0];
+		if (oldoffsety < -m_PageViewSize[1]) oldoffsety = -m_PageViewSize[1];
 		if (oldoffsety > m_ScrollViewSize[1]) oldoffsety = m_ScrollViewSize[1];
 		
 		// Changes under 0.0001 are ignored to avoid rebuilding on floating point noise.

@@ -46,5 +46,11 @@ namespace LitJson
             if (data.IsLong) return (long)data;
             return double.Parse(data.ToString(), System.Globalization.CultureInfo.InvariantCulture);
         }
+
+        /// <summary>The member of that name, or null when there is none (the copy's indexer answered so).</summary>
+        public static JsonData Get(this JsonData data, string key)
+        {
+            return data.ContainsKey(key) ? data[key] : null;
+        }
     }
 }

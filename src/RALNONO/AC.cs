@@ -19,7 +19,7 @@ namespace RALNONO
             Again,
             Success,
             Fail,
-            Abort,  // condition false: not started, status left as it was
+            Abort = Fail,  // condition false: not started, ends as FAIL so a parent goes on
         }
         public enum ConvertToVector3Type
         {

@@ -3,6 +3,7 @@
 // player loop until the game quits or the frame limit is reached. No scene file is written.
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Xml;
 using UnityEngine;
 
@@ -28,7 +29,10 @@ public static class Player
         }
         Setup(data, persistent ?? Path.Combine("run", "persistent"), battle);
         for (int f = 0; f < frames && !Application.quitRequested; f++)
+        {
             PlayerLoop.RunFrame(dt);
+            System.Threading.Thread.Sleep(1); // frames take real time, so downloads (WWW) can end
+        }
         Debug.Log("Player: stopped after frame " + Time.frameCount);
         return 0;
     }
@@ -40,7 +44,11 @@ public static class Player
         Directory.CreateDirectory(persistent);
         Application.dataPath = data;
         Application.persistentDataPath = Path.GetFullPath(persistent);
-        Application.streamingAssetsPath = Path.Combine(data, "StreamingAssets");
+        // The device installs the APK: <data>/apk is packed as app.apk next to the persistent folder.
+        string apk = Path.Combine(Path.GetDirectoryName(Application.persistentDataPath), "app.apk"), apkDir = Path.Combine(data, "apk");
+        File.Delete(apk);
+        if (Directory.Exists(apkDir)) ZipFile.CreateFromDirectory(apkDir, apk); else ZipFile.Open(apk, ZipArchiveMode.Create).Dispose();
+        Application.streamingAssetsPath = "jar:file://" + apk + "!/assets";
         Resources.root = Path.Combine(data, "Resources");
         Application.RegisterScene("0", () => new GameObject("Scene").AddComponent<Scene>()._startGame = true);
         RegisterBattleScenes();
@@ -85,6 +93,8 @@ public static class Player
         var luncher = launcherObject.AddComponent<Luncher>();
         luncher.enabled = false;
         var local = launcherObject.AddComponent<LocalBattle>();
+        // The UC SDK answers on this object; under the launcher it outlives scene loads.
+        new GameObject("UCCallbackMessage").AddComponent<UCCallbackMessage>().transform.parent = launcherObject.transform;
         local.level_name = battle;
 
         var app = new GameObject("CyriZoApp");

@@ -241,6 +241,7 @@ return S
 
         public static void createTypeMetatable(IntPtr l, LuaCSFunction con, Type self, Type parent = null)
         {
+            if (parent != null && parent.IsConstructedGenericType && !typeMt.ContainsKey(parent)) regGeneric(l, parent);
             var L = Lx(l);
             pushcfunc(L, con);
             int pm = parent == null ? 0 : findMt(parent);
@@ -250,6 +251,21 @@ return S
             typeMt[self] = L.Ref(LuaRegistry.Index);
             typeNames[curName] = self;
             mtMemo.Clear();
+        }
+
+        // A generic parent not registered yet: the binder class Lua_<Namespace_><Name>_<arity><...>, closed over its arguments, registers it.
+        static void regGeneric(IntPtr l, Type t)
+        {
+            var d = t.GetGenericTypeDefinition();
+            string n = (d.Namespace == null ? "Lua_" : "Lua_" + d.Namespace.Replace('.', '_') + "_") + d.Name.Replace('`', '_') + "`" + t.GenericTypeArguments.Length;
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+                if (a.GetType(n) is Type b)
+                {
+                    string cur = curName;
+                    b.MakeGenericType(t.GenericTypeArguments).GetMethod("reg").Invoke(null, new object[] { l });
+                    curName = cur;
+                    return;
+                }
         }
 
         static int findMt(Type t)

@@ -79,7 +79,7 @@ namespace VeldaVel.AutoUpdate
 				localFileName = null;
 				remoteHash = cols[0];
 				localHash = UpdaterUtil.FileMD5(cols[1]);
-				targetRelativeFileName = cols[1];
+				targetRelativeFileName = UpdaterUtil.GetTargetFinalFileName(cols[1]);
 						
 				//如果streaming资源里有，并且已经在本地data目录拷贝了，那么就不需要从更新服务器下载该资源，streaming资源里如果没有该资源，则必须下载
 				localHash = Updater.It.GetLocalFileHash(targetRelativeFileName);

@@ -1066,7 +1066,7 @@ namespace VeldaVel.AutoUpdate
                     while ((zipEntry = zipInputStream.GetNextEntry()) != null)
                     {
                         // 创建目标所在的路径  
-                        string fileName = DestFolder + zipEntry.Name;
+                        string fileName = Path.Combine(DestFolder, zipEntry.Name);
                         // Entries that resolve outside DestFolder, such as "../x", are skipped.
                         if (IsInsideFolder(DestFolder, fileName) == false)
                         {

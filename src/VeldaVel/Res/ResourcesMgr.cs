@@ -23,19 +23,19 @@ namespace VeldaVel.Res
         private readonly Dictionary<Object, string> _bundleOf = new Dictionary<Object, string>();
 
         /// <summary>
-        /// Loads the bundle once; a missing file gives null.
+        /// Loads the bundle once; a missing file is reported by the engine and gives null.
         /// </summary>
         public AssetBundle LoadBundle(string path)
         {
             Entry entry;
             if (!_bundles.TryGetValue(path, out entry))
             {
-                entry = new Entry();
-                if (File.Exists(path))
+                AssetBundle bundle = AssetBundle.CreateFromFile(path);
+                if (bundle == null)
                 {
-                    entry.bundle = AssetBundle.CreateFromFile(path);
+                    return null;
                 }
-                _bundles.Add(path, entry);
+                _bundles.Add(path, entry = new Entry { bundle = bundle });
             }
             return entry.bundle;
         }
@@ -79,10 +79,7 @@ namespace VeldaVel.Res
                 Entry entry = _bundles[path];
                 if (force || entry.locks <= 0)
                 {
-                    if (entry.bundle != null)
-                    {
-                        entry.bundle.Unload(false);
-                    }
+                    entry.bundle.Unload(false);
                     _bundles.Remove(path);
                 }
             }

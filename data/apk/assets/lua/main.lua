@@ -36,3 +36,5 @@ function ClockerUpdate() end
 function ClockerFixedUpdate() end
 function isFullScreen(full) end
 function ShowMessagetil(text) print("ShowMessagetil", text) end
+
+require "battlenet" -- after FireEvent: battlenet wraps it

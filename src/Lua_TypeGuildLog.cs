@@ -1,0 +1,36 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeGuildLog : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeGuildLog(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int Key(IntPtr l) {
+		try { var self=(TypeGuildLog)checkSelf(l); var ret=self.Key(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_id(IntPtr l) {
+		try { var self=(TypeGuildLog)checkSelf(l); pushValue(l,true); pushValue(l,self.id); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_id(IntPtr l) {
+		try { var self=(TypeGuildLog)checkSelf(l); int v; checkType(l,2,out v); self.id=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_log(IntPtr l) {
+		try { var self=(TypeGuildLog)checkSelf(l); pushValue(l,true); pushValue(l,self.log); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_log(IntPtr l) {
+		try { var self=(TypeGuildLog)checkSelf(l); string v; checkType(l,2,out v); self.log=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeGuildLog");
+		addMember(l,Key);
+		addMember(l,"id",get_id,set_id,true);
+		addMember(l,"log",get_log,set_log,true);
+		createTypeMetatable(l,constructor,typeof(TypeGuildLog));
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeModelMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeModelMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItemAt(IntPtr l) {
+		try { var self=(TypeModelMgr)checkSelf(l); int a1; checkType(l,2,out a1); var ret=self.GetItemAt(a1); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItemAtPath(IntPtr l) {
+		try { var self=(TypeModelMgr)checkSelf(l); string a1; checkType(l,2,out a1); var ret=self.GetItemAtPath(a1); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypeModelMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeModelMgr");
+		addMember(l,GetItemAt);
+		addMember(l,GetItemAtPath);
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypeModelMgr),typeof(TableManager<int,TypeModel>));
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeNoticeMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeNoticeMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItemAt(IntPtr l) {
+		try { var self=(TypeNoticeMgr)checkSelf(l); int a1; checkType(l,2,out a1); var ret=self.GetItemAt(a1); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItems(IntPtr l) {
+		try { var self=(TypeNoticeMgr)checkSelf(l); var ret=self.GetItems(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypeNoticeMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeNoticeMgr");
+		addMember(l,GetItemAt);
+		addMember(l,GetItems);
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypeNoticeMgr),typeof(TableManager<int,TypeNotice>));
+	}
+}

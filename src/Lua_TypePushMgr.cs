@@ -1,0 +1,28 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypePushMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypePushMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItemAt(IntPtr l) {
+		try { var self=(TypePushMgr)checkSelf(l); int a1; checkType(l,2,out a1); var ret=self.GetItemAt(a1); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int GetItems(IntPtr l) {
+		try { var self=(TypePushMgr)checkSelf(l); var ret=self.GetItems(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypePushMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypePushMgr");
+		addMember(l,GetItemAt);
+		addMember(l,GetItems);
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypePushMgr),typeof(TableManager<int,TypePush>));
+	}
+}

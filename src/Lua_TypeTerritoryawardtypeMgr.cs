@@ -1,0 +1,18 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeTerritoryawardtypeMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeTerritoryawardtypeMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypeTerritoryawardtypeMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeTerritoryawardtypeMgr");
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypeTerritoryawardtypeMgr),typeof(TableManager<int,TypeTerritoryawardtype>));
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeTerritorypatrolMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeTerritorypatrolMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypeTerritorypatrolMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeTerritorypatrolMgr");
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypeTerritorypatrolMgr),typeof(TableManager<int,TypeTerritorypatrol>));
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_TypeTitleMgr : LuaObject {
+	static public int constructor(IntPtr l) {
+		try { var ret=new TypeTitleMgr(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_It(IntPtr l) {
+		try { pushValue(l,true); pushValue(l,TypeTitleMgr.It); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeTitleMgr");
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor,typeof(TypeTitleMgr),typeof(TableManager<int,TypeTitle>));
+	}
+}

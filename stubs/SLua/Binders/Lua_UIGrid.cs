@@ -1,0 +1,97 @@
+// Stand-in for SLua's generated binder of UIGrid (generated from the built assemblies).
+using System;
+using SLua;
+using LuaInterface;
+public class Lua_UIGrid : LuaObject {
+	static public int GetChildList(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); var ret=self.GetChildList(); pushValue(l,true); pushValue(l,ret); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int Reposition(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); self.Reposition(); pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_arrangement(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushEnum(l,(int)self.arrangement); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_arrangement(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); UIGrid.Arrangement v; checkEnum(l,2,out v); self.arrangement=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_sorting(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushEnum(l,(int)self.sorting); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_sorting(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); UIGrid.Sorting v; checkEnum(l,2,out v); self.sorting=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_pivot(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushEnum(l,(int)self.pivot); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_pivot(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); UIWidget.Pivot v; checkEnum(l,2,out v); self.pivot=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_maxPerLine(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushValue(l,self.maxPerLine); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_maxPerLine(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); int v; checkType(l,2,out v); self.maxPerLine=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_cellWidth(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushValue(l,self.cellWidth); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_cellWidth(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); float v; checkType(l,2,out v); self.cellWidth=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_cellHeight(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushValue(l,self.cellHeight); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_cellHeight(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); float v; checkType(l,2,out v); self.cellHeight=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_hideInactive(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushValue(l,self.hideInactive); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_hideInactive(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); bool v; checkType(l,2,out v); self.hideInactive=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int get_onReposition(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); pushValue(l,true); pushValue(l,self.onReposition); return 2; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_onReposition(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); UIGrid.OnReposition v; LuaDelegation.checkDelegate(l,2,out v); self.onReposition=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public int set_repositionNow(IntPtr l) {
+		try { var self=(UIGrid)checkSelf(l); bool v; checkType(l,2,out v); self.repositionNow=v; pushValue(l,true); return 1; }
+		catch(Exception e) { return error(l,e); }
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"UIGrid");
+		addMember(l,GetChildList);
+		addMember(l,Reposition);
+		addMember(l,"arrangement",get_arrangement,set_arrangement,true);
+		addMember(l,"sorting",get_sorting,set_sorting,true);
+		addMember(l,"pivot",get_pivot,set_pivot,true);
+		addMember(l,"maxPerLine",get_maxPerLine,set_maxPerLine,true);
+		addMember(l,"cellWidth",get_cellWidth,set_cellWidth,true);
+		addMember(l,"cellHeight",get_cellHeight,set_cellHeight,true);
+		addMember(l,"hideInactive",get_hideInactive,set_hideInactive,true);
+		addMember(l,"onReposition",get_onReposition,set_onReposition,true);
+		addMember(l,"repositionNow",null,set_repositionNow,true);
+		createTypeMetatable(l,null,typeof(UIGrid),typeof(UIWidgetContainer));
+	}
+}
