@@ -166,7 +166,7 @@ internal class CharacterShadow : MonoBehaviour
     #endregion
 
     #region 销毁
-    void Destroy()
+    void OnDestroy()
     {
         #region 事件注销
         //怪物传送

@@ -6,7 +6,7 @@ public class GTQuality {
 		Medium = 2,
 		High = 3,
 	}
-	private Type m_Type = Type.Low;
+	private Type m_Type;
 	private GTQuality()
 	{
 		Type t = defaultType;

@@ -270,11 +270,11 @@ public class GTTools
             // The loaded object is reset under the parent and takes its layer, so a UI camera that
             // culls by layer sees it.
             Transform _tran = go.transform;
-            _tran.parent = parent.transform;
+            _tran.parent = emptyParent ? null : parent.transform;
             _tran.localPosition = Vector3.zero;
             _tran.localRotation = Quaternion.identity;
             _tran.localScale = Vector3.one;
-            NGUITools.SetLayer(go, parent.layer);
+            if (!emptyParent) NGUITools.SetLayer(go, parent.layer);
         }
         else
         {
@@ -1104,10 +1104,11 @@ public class GTTools
 
     /// <summary>
     /// Only sets a flag. The entry is dropped at the end of the next updateColckFun, and a
-    /// registerClockFun before then revives it.
+    /// registerClockFun before then revives it. One registered since the last update is dropped at once.
     /// </summary>
     public static bool unregisterClockFun(NoneParamCallBack callback)
     {
+        if (allTimeDataTemp.RemoveAll(t => t.call == callback) > 0) return true;
         for (int i = 0; i < allTimeData.Count; i++)
         {
             if (allTimeData[i].call == callback)
@@ -1168,7 +1169,7 @@ public class GTTools
                     }
 
                 }
-                t.StartTime = nowTime + lastTime;
+                t.StartTime = nowTime - lastTime;
             }
         }
 
@@ -1385,7 +1386,7 @@ public class GTTools
         {
             return CheckNameRetCode.UnLaw;
         }
-        name.Trim();
+        name = name.Trim();
         if (Regex.IsMatch(name, pattern))
         {
             if (name.Length > maxLimit)

@@ -311,11 +311,10 @@ public class KDTree
                 if (overlapsLeft)
                 {
                     queryAgentTreeBox(center, width, height, nodeInfo.left, handler);
-
-                    if (overlapsRight)
-                    {
-                        queryAgentTreeBox(center, width, height, nodeInfo.right, handler);
-                    }
+                }
+                if (overlapsRight)
+                {
+                    queryAgentTreeBox(center, width, height, nodeInfo.right, handler);
                 }
             }
             else
@@ -323,10 +322,10 @@ public class KDTree
                 if (overlapsRight)
                 {
                     queryAgentTreeBox(center, width, height, nodeInfo.right, handler);
-                    if (overlapsLeft)
-                    {
-                        queryAgentTreeBox(center, width, height, nodeInfo.left, handler);
-                    }
+                }
+                if (overlapsLeft)
+                {
+                    queryAgentTreeBox(center, width, height, nodeInfo.left, handler);
                 }
             }
         }

@@ -46,8 +46,7 @@ public class LableEffect : MonoBehaviour
     {
         Labeltext = this.transform.GetComponent<UILabel>();
         Labeltext.text =sourcevalue.ToString();
-        // Computed here, not in Begin, because Begin sets the values after AddComponent and Start
-        // runs later, so init sees them.
+        // Begin sets the values after AddComponent and Start runs later, so init sees them.
         changevalue =targetvalue-sourcevalue;
         scale = this.gameObject.AddComponent<TweenScale>();
 
@@ -152,6 +151,7 @@ public class LableEffect : MonoBehaviour
         }
         labelEffect.targetvalue=newValue;
         labelEffect.sourcevalue=oldValue;
+        labelEffect.changevalue=newValue-oldValue;
         labelEffect.showtop=showTop;
     }
 

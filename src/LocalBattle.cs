@@ -96,9 +96,10 @@ public class LocalBattle : MonoBehaviour {
 
 				heros.Add (hero);	
 			}
-			// All heroes are placed under key "1".
+			// All heroes are placed under key "1", the local group.
 			result_1["1"] = heros;
 			json ["heros"] = result_1;
+			json ["local_group"] = 1;
 		}
         ScriptState.Instance.Init("game/model/BattleResult", () =>
         {

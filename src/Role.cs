@@ -292,11 +292,46 @@ public class Role : MonoBehaviour
 
     void Update()
     {
-        if (waypoints != null && !mWayDone && IsActiveRole(this) && ai_enable
-            && waypoints.Update(mBirth, lastPosition, navagnet))
+        if (!IsActiveRole(this) || !ai_enable) return;
+        if (waypoints == null || mWayDone) Fight();
+        else if (waypoints.Update(mBirth, lastPosition, navagnet))
         {
             mWayDone = true;
             EventManager.FireEvent(ClientEvent.Create(EventID.WayPointDone, this));
+        }
+    }
+
+    /// <summary>
+    /// The role's own fight while the level runs: it walks to the nearest enemy (another force, of a
+    /// type the level does not ignore) and, within cast distance, casts its highest ready skill.
+    /// Local-group roles cast only the kinds the level opened for the mode (1 CC_Attack, 2 the
+    /// numbered skills); the rest are the player's. Remote and stick-moved roles are left alone.
+    /// </summary>
+    void Fight()
+    {
+        Level lv = Level.scene;
+        if (remote || isUserMoving || mSkills == null || !Level.ai_enable || lv == null || !lv.isLoadEnd
+            || Level.battle_mode == eBattleMode.BATTLE_NONE || GetSkillRunning() != null) return;
+        Role enemy = null;
+        float best = float.MaxValue;
+        BetterList<Role> list = RoleManager.getRoleList();
+        for (int i = 0; i < list.size; ++i)
+        {
+            Role r = list[i];
+            float d = (r.lastPosition - lastPosition).sqrMagnitude;
+            if (IsActiveRole(r) && (r.force & force) == 0 && !Level.isIgnoreType(r.type) && d < best) { enemy = r; best = d; }
+        }
+        if (enemy == null) return;
+        if (Mathf.Sqrt(best) > mSkills.castDistance + radius + enemy.radius)
+        {
+            navagnet.SetDestination(enemy, mSkills.castDistance);
+            return;
+        }
+        if (navagnet.target != null) navagnet.Stop();
+        for (KeyMap k = KeyMap.CC_Skill_3; k >= KeyMap.CC_Attack; --k)
+        {
+            if (FindSkillByKeyMapRecursion(k) != null && (!is_in_local_group || Level.isSkillTypeOpened(runAsAutoMode, k == KeyMap.CC_Attack ? 1 : 2))
+                && Execute(k, null)) return;
         }
     }
 

@@ -163,8 +163,8 @@ public class RoleMagnitudeBuff
 
     /// <summary>
     /// Re-adding a role keeps its original createStamp. When the list is full, a closer (or, if
-    /// inverted, farther) role overwrites the entry at its slot; otherwise null is returned and
-    /// nothing is stored.
+    /// inverted, farther) role takes its slot and the last entry drops out; otherwise null is
+    /// returned and nothing is stored.
     /// </summary>
     public Magnitude Add(Role role, Vector3 offset)
     {
@@ -217,9 +217,11 @@ public class RoleMagnitudeBuff
         }
         else if (index < magnitudelist.size)
         {
-            rm = magnitudelist[index];
+            RemoveAt(magnitudelist.size - 1);
+            rm = Magnitude.Create();
             rm.offset = offset;
-            rolelist[index] = role;
+            magnitudelist.Insert(index, rm);
+            rolelist.Insert(index, role);
         }
 
         if (rm != null)

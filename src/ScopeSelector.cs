@@ -218,10 +218,10 @@ public class FanSelector : ScopeSelector
                 angle = 360 - angle;
          
             angle -= angle1;
-            if (angle <= -270)
+            if (angle < -180)
                 angle += 360;
-            else if (angle >= 270)
-                angle = 360 - angle;
+            else if (angle > 180)
+                angle -= 360;
 
             if (angle < -angle2)
                 return TestResult.Left;

@@ -124,7 +124,18 @@ public class ScriptState
 
     public void BattleStart(eBattleMode mode, string raid) { CallLua("BattleStart", (int)mode, raid); }
     public void BattleEnd() { CallLua("BattleEnd"); }
-    public bool CheckBattleResult() { return CallLua("CheckBattleResult") is bool b && b; }
+    /// <summary>
+    /// Asks the result script whether the battle is decided (Lua returns decided, win). A decision
+    /// fires BattleEND with win under NameID.name, which ends the level.
+    /// </summary>
+    public bool CheckBattleResult()
+    {
+        object r = CallLua("CheckBattleResult");
+        object[] a = r as object[] ?? new object[] { r, null };
+        if (!(a[0] is bool b && b)) return false;
+        EventManager.FireEvent(ClientEvent.Create(EventID.BattleEND).Set(NameID.name, a[1] is bool w && w));
+        return true;
+    }
     public void EnableBattleEndEvent(bool enable) { CallLua("EnableBattleEndEvent", enable); }
     public void SetFloatToBattleRunTimeData(string name, float value) { CallLua("SetFloatToBattleRunTimeData", name, value); }
     public void SetBooleanToBattleRunTimeData(string name, bool value) { CallLua("SetBooleanToBattleRunTimeData", name, value); }

@@ -142,7 +142,7 @@ public partial class SocketThread
     
         m_connect_args.Completed += OnConnected;
         m_connect_args.RemoteEndPoint = NewDnsEndPoint(address, port);
-        m_socket.ConnectAsync(m_connect_args);
+        if (!m_socket.ConnectAsync(m_connect_args)) OnConnected(m_socket, m_connect_args); // completed at once: no Completed event
     }
 
     protected static EndPoint NewDnsEndPoint(string host, int port)
@@ -182,6 +182,7 @@ public partial class SocketThread
         if (mReceiveThread == null)
         {
             mReceiveThread = new Thread(Receive);
+            mReceiveThread.IsBackground = true;
             lock (mSocketThreadList)
             {
                 mSocketThreadList.AddLast(this);

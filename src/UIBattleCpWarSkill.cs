@@ -54,7 +54,9 @@ public class UIBattleCpWarSkill : MonoBehaviour {
 
         if (source != null) {
             // Links the loaded skill set to the global one while this panel lives; OnDestory
-            // clears the link.
+            // clears the link. The loaded set no longer falls back to the global one, so a lookup
+            // of a missing key cannot go round the two sets forever.
+            source.skillset.depend = null;
             SkillSetSource.global.skillset.depend = source.skillset;
         }
 	}

@@ -24,7 +24,7 @@ public class UIInputLimit : MonoBehaviour
             bytes = Copy(bytes, 0, LimitLength);
             if (bytes != null)
             {
-                text.value = System.Text.Encoding.Default.GetString(bytes);
+                text.value = System.Text.Encoding.Default.GetString(bytes).TrimEnd('\uFFFD');
             }
             else {
                 text.value = string.Empty;

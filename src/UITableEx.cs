@@ -181,7 +181,7 @@ public class UITableEx : MonoBehaviour
 		idx = (int)(f / cellHeight);
 		// Past the expanded row, the extra height is taken off before the first visible row is
 		// worked out.
-		if (offset_index > 0 &&offset_index - 1 < idx)
+		if (offset_index >= 0 &&offset_index - 1 < idx)
 		{
 			idx = (int)((listZeroOffsetY - panel.clipOffset.y - offset_value) / cellHeight);
 		}

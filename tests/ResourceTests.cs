@@ -27,7 +27,13 @@ public class ResourceTests
     [Fact]
     public void FirstLaunchExtractsThePackagedFilesAndTheSecondDoesNot()
     {
-        string main = Path.Combine(Launch(), "lua", "main.lua");
+        // The device's APK also holds the engine's own assets/bin, which is not copied.
+        string main = Path.Combine(Launch(before: () =>
+        {
+            using var apk = ZipFile.Open(Path.Combine(Application.persistentDataPath, "..", "app.apk"), ZipArchiveMode.Update);
+            apk.CreateEntry("assets/bin/Data/level0");
+        }), "lua", "main.lua");
+        Assert.False(Directory.Exists(Path.Combine(Application.persistentDataPath, "bin")));
         Assert.Equal(File.ReadAllText(Path.Combine(Host.RepoData, "apk", "assets", "lua", "main.lua")), File.ReadAllText(main));
         var old = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         File.SetLastWriteTimeUtc(main, old);

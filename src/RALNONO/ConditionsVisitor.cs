@@ -103,6 +103,14 @@ namespace RALNONO
             return val;
         }
 
+        public override VisitResult VisitSubExpr([NotNull] ConditionsParser.SubExprContext context)
+        {
+            var v = Visit(context.expression());
+            if (v.type == VisitResult.ValueType.Float) v.SetValue(-v.GetFloat());
+            else if (v.type == VisitResult.ValueType.Vector3) v.SetValue(-v.GetVector());
+            return v;
+        }
+
         public override VisitResult VisitMulDiv([NotNull] ConditionsParser.MulDivContext context)
         {
             // 传进来的必是left, right的值，是固定的，VisitResult是obj中的值，是变化的

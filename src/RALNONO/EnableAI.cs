@@ -84,7 +84,9 @@ namespace RALNONO
 		}
         public override AC Clone()
         {
-            return new EnableAI() { enable = this.enable, target = this.target };
+            EnableAI o = new EnableAI() { enable = this.enable, target = this.target };
+            o.CloneChildren(this);
+            return o;
         }
     }
 }

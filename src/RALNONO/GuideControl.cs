@@ -137,7 +137,7 @@ namespace RALNONO
         }
         public static string ConvertToBBCode(string source, string format)
         {
-            if (string.IsNullOrEmpty(format) || format == "{0}" || string.IsNullOrEmpty(source))
+            if (string.IsNullOrEmpty(format) || string.IsNullOrEmpty(source))
             {
                 return source;
             }

@@ -34,6 +34,7 @@ public static class Player
             System.Threading.Thread.Sleep(1); // frames take real time, so downloads (WWW) can end
         }
         Debug.Log("Player: stopped after frame " + Time.frameCount);
+        if (!Application.quitRequested) Application.Quit(); // the player's end sends OnApplicationQuit (it closes the sockets)
         return 0;
     }
 

@@ -490,6 +490,8 @@ return S
         public static void pushValue(IntPtr l, Quaternion v) => pushVar(Lx(l), v);
         public static void pushValue(IntPtr l, Color v) => pushVar(Lx(l), v);
         public static void pushValue(IntPtr l, object v) => pushVar(Lx(l), v);
+        // Without it an engine object would go to the bool overload through Object's implicit bool.
+        public static void pushValue(IntPtr l, UnityEngine.Object v) => pushVar(Lx(l), v);
         public static void pushEnum(IntPtr l, int e) => Lx(l).PushInteger(e);
         public static void pushVar(IntPtr l, object o) => pushVar(Lx(l), o);
 

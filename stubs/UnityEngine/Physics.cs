@@ -57,7 +57,22 @@ namespace UnityEngine
                 return r;
             }
         }
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { hitInfo = default; return false; }
+        // Slab test against the world bounds (exact for unrotated boxes).
+        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+        {
+            hitInfo = default;
+            Bounds b = bounds;
+            float t0 = 0, t1 = maxDistance;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = ray.origin[i], d = ray.direction[i], a = (b.min[i] - o) / d, c = (b.max[i] - o) / d;
+                if (d == 0) { if (o < b.min[i] || o > b.max[i]) return false; continue; }
+                t0 = Math.Max(t0, Math.Min(a, c)); t1 = Math.Min(t1, Math.Max(a, c));
+                if (t0 > t1) return false;
+            }
+            hitInfo = new RaycastHit { point = ray.GetPoint(t0), distance = t0, collider = this };
+            return enabled;
+        }
         public Vector3 ClosestPointOnBounds(Vector3 position) { var b = bounds; return Vector3.Max(b.min, Vector3.Min(b.max, position)); }
     }
 

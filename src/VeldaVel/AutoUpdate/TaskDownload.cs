@@ -50,7 +50,7 @@ namespace VeldaVel.AutoUpdate
 			if (! CheckFileMD5()) {
 				Debug.Log("MD5 error:{0}"+_info.fileName);
 				setOver();
-				Updater.It.OnOneDownloadOver(_info, _sessionIndex);
+				Updater.It.OnDownloadError(_info, _sessionIndex);
 				yield break;
 			}
 

@@ -5,6 +5,7 @@ local sceneLoaded = false
 
 function main()
     print("main.lua started")
+    require "demo"
 end
 
 -- ScriptState
@@ -37,4 +38,4 @@ function ClockerFixedUpdate() end
 function isFullScreen(full) end
 function ShowMessagetil(text) print("ShowMessagetil", text) end
 
-require "battlenet" -- after FireEvent: battlenet wraps it
+require "battlenet"

@@ -1,0 +1,89 @@
+// Rendering jobs: role shadows in a battle, the model preview and the clock driven from Lua, the display role's states.
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using SLua;
+using UnityEngine;
+using Xunit;
+
+public class RenderTests
+{
+    static Vector3[] Quad(Role r)
+    {
+        Vector3 p = r.cachedTransform.localPosition;
+        float d = r.radius * (r.ishero || r.ismain ? 1.3f : 1f);
+        return new[] { p + new Vector3(-d, 0, -d), p + new Vector3(-d, 0, d), p + new Vector3(d, 0, d), p + new Vector3(d, 0, -d) };
+    }
+
+    static int Handlers(EventID id) =>
+        ((ICollection)((IList)typeof(EventManager).GetField("mHandleListArray", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))[(int)id]).Count;
+
+    [Fact]
+    public void ShadowsFollowRolesAndLeaveWithTheirObject()
+    {
+        Host.Start(battle: "defense");
+        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
+        CyriZoApp.It.InitLuncher();
+        GameObject shadow = null;
+        Assert.True(Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900));
+        Mesh mesh = shadow.GetComponent<MeshFilter>().sharedMesh;
+        Role[] roles = Enumerable.Range(0, RoleManager.Count).Select(RoleManager.GetRoleByIndex).Where(r => r).ToArray();
+        Role a = roles[0], b = roles[1];
+        Assert.Equal(0, QualitySettings.GetQualityLevel()); // the saved-or-default Low
+        Assert.Equal(Quad(a).Concat(Quad(b)), mesh.vertices);
+        Assert.Equal(new[] { 0, 1, 2, 2, 3, 0, 4, 5, 6, 6, 7, 4 }, mesh.triangles);
+
+        a.hp = 0; // RoleDie
+        PlayerLoop.RunFrame(0.1f);
+        Assert.Equal(Quad(b), mesh.vertices);
+
+        int handlers = Handlers(EventID.RoleCreate);
+        Object.Destroy(shadow);
+        PlayerLoop.RunFrame(0.1f);
+        Assert.Equal(handlers - 1, Handlers(EventID.RoleCreate));
+    }
+
+    static RenderTextureCreator Preview(int w, int h)
+    {
+        var owner = new GameObject("owner");
+        owner.AddComponent<UITexture>();
+        ScriptState.Instance.CallLua("Preview", owner, w, h);
+        return owner.GetComponent<RenderTextureCreator>();
+    }
+
+    [Fact]
+    public void LuaPreviewRendersAModelFromItsOwnCameraAndLayer()
+    {
+        ToolsTests.BootLua();
+        LuaState.main.doString(@"function Preview(owner, w, h) RenderTextureCreator.Create(owner, w, h):AddModel('Role/fighter') end
+function Drop(c) c:Release() end");
+        RenderTextureCreator first = Preview(600, 800), second = Preview(100, 100);
+        Camera cam = first.RenderCamera;
+        Assert.Equal(("RenderCamera_25", 25, 1 << 25, 1024), (cam.name, cam.gameObject.layer, cam.cullingMask, cam.targetTexture.width));
+        Assert.Equal((600, 800, (Texture)cam.targetTexture), (first.ModelTexture.width, first.ModelTexture.height, first.ModelTexture.mainTexture));
+        Assert.Equal(25, cam.transform.GetChild(0).gameObject.layer);
+        Assert.Equal((26, 512), (second.RenderCamera.gameObject.layer, second.RenderCamera.targetTexture.width));
+        ScriptState.Instance.CallLua("Drop", first);
+        Assert.Equal(25, Preview(50, 50).RenderCamera.gameObject.layer);
+    }
+
+    [Fact]
+    public void LuaClockTicksEveryFrame()
+    {
+        ToolsTests.BootLua();
+        LuaState.main.doString("ticks = 0 function ClockerUpdate() ticks = ticks + 1 end Clocker.Instance()");
+        Host.RunUntil(() => false, 5);
+        Assert.Equal(5L, LuaState.main.doString("return ticks"));
+    }
+
+    [Fact]
+    public void DisplayRoleGoesBackToIdleAfterVictory()
+    {
+        Host.Start();
+        var role = new GameObject("hero").AddComponent<StageRoleAI>();
+        role.PlayVictory();
+        Host.RunUntil(() => false, 15, 0.1f);
+        Assert.Equal(StageRoleAI.FSMState.FSM_VICTORY, role.currFSM);
+        Assert.True(Host.RunUntil(() => role.currFSM == StageRoleAI.FSMState.FSM_IDLE, 5, 0.1f));
+    }
+}
