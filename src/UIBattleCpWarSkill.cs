@@ -53,7 +53,7 @@ public class UIBattleCpWarSkill : MonoBehaviour {
 
 
         if (source != null) {
-            // Links the loaded skill set to the global one while this panel lives; OnDestory
+            // Links the loaded skill set to the global one while this panel lives; OnDestroy
             // clears the link. The loaded set no longer falls back to the global one, so a lookup
             // of a missing key cannot go round the two sets forever.
             source.skillset.depend = null;
@@ -63,7 +63,7 @@ public class UIBattleCpWarSkill : MonoBehaviour {
 
 	protected void BattleEND( ClientEvent param)
 	{
-		OnDestory();
+		OnDestroy();
 	}
 
     /// <summary>
@@ -254,7 +254,7 @@ public class UIBattleCpWarSkill : MonoBehaviour {
     }
 
     
-    public void OnDestory()
+    public void OnDestroy()
     {
         SkillSetSource.global.skillset.depend = null;
         if(null!=this)

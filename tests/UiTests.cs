@@ -151,12 +151,13 @@ public class UiTests
     }
 
     // The program's local defense battle, until its tree has run InstallBTHP/BTLabel/Stick/BTTop/BTSkills.
-    static void Battle()
+    static void Battle(bool hero = false)
     {
         // An engine reset drops objects without OnDestroy, so earlier tests' roles and handlers stay registered.
         RoleManager.getRoleList().Clear();
         foreach (EventID id in System.Enum.GetValues(typeof(EventID))) EventManager.UnRegisterAll(id);
         Start("defense");
+        if (hero) (LocalBattle.instance.hero_count, LocalBattle.instance.propertys[0]) = (1, 1001);
         Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
         CyriZoApp.It.InitLuncher();
         Assert.True(Host.RunUntil(() => Object.FindObjectOfType<UIBattleSkill>() != null, 300));
@@ -187,18 +188,23 @@ public class UiTests
         Assert.True(Host.RunUntil(() => !BattleHp.Intance.enabled, 70));   // a red role's bar lapses after 3 s
     }
 
-    // The power pool starts at 5 and gains one point every 2 s at speed 1, up to 10.
+    // The bar deals the local hero's skill into a slot, a tap casts it; the power pool gains a point every 2 s up to 10.
     [Fact]
-    public void SkillBarPowerPoolFills()
+    public void SkillBarDealsSkillsAndFillsItsPowerPool()
     {
-        Battle();
+        Battle(hero: true);
+        var casts = new List<KeyMap>();
+        EventManager.RegisterEvent(EventID.SkillBegin, e => casts.Add(((Skill)e.GetObject(NameID.name)).key));
         Transform bar = UIBattleSkill.Intance.transform;
+        UISkillItem slot = bar.Find("bg/LIST/0").GetComponent<UISkillItem>();
+        Assert.Equal((KeyMap.CC_Skill_1, false), (slot.key, bar.Find("bg/LIST/1").gameObject.activeSelf));
+        slot.onClick(slot.gameObject);
+        Assert.Equal(new[] { KeyMap.CC_Skill_1 }, casts);
         UISprite fill = bar.Find("bg/progress/shidida").GetComponent<UISprite>(), digit = bar.Find("bg/progress/count/value").GetComponent<UISprite>();
         Assert.True(Host.RunUntil(() => digit.spriteName == "shuidizi6", 70));
         Assert.Equal(0.6f, fill.fillAmount, 3);
         Assert.True(Host.RunUntil(() => bar.Find("bg/progress/count/10").gameObject.activeSelf, 250));
-        Assert.False(digit.gameObject.activeSelf);
-        Assert.Equal(1f, fill.fillAmount);
+        Assert.Equal((false, 1f), (digit.gameObject.activeSelf, fill.fillAmount));
     }
 
     // The speed button steps X1..the maximum Lua allows, then back to X1, setting the level's speed.
@@ -257,6 +263,8 @@ public class UiTests
         Assert.True(Host.RunUntil(() => slot.box.enabled, 90));
         Assert.False(slot.cover.gameObject.activeSelf);
         Assert.Equal(Color.white, slot.frame.color);
+        Object.DestroyImmediate(UIBattleCpWarSkill.Intance.gameObject);   // as the battle's end unloads it
+        Assert.Null(SkillSetSource.global.skillset.depend);
     }
 
     [Fact]

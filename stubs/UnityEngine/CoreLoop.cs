@@ -509,6 +509,8 @@ namespace UnityEngine
 
         internal static void Reset()
         {
+            // As a player that quits: every object gets its OnDisable/OnDestroy before the state is cleared.
+            foreach (var g in s_objects.ToArray()) if (g.m_transform.m_parent == null) DestroyNow(g);
             foreach (var g in s_objects)
             {
                 foreach (var c in g.m_components) c.m_destroyed = true;
