@@ -70,6 +70,18 @@ namespace behaviac
         protected int m_activeChildIndex;
         protected bool m_bIgnoreChildren;
 
+        /// <summary>Runs children from the active one on while each ends with `pass`; returns the first other status, else `pass`.</summary>
+        protected EBTStatus runChildren(Agent pAgent, EBTStatus pass)
+        {
+            for (; m_activeChildIndex < m_children.Count; m_activeChildIndex++)
+            {
+                EBTStatus s = m_children[m_activeChildIndex].exec(pAgent);
+                if (s != pass)
+                    return s;
+            }
+            return pass;
+        }
+
         public override void Init(BehaviorNode node)
         {
             base.Init(node);
@@ -104,16 +116,7 @@ namespace behaviac
         {
             protected override bool onenter(Agent pAgent) { m_activeChildIndex = 0; return true; }
 
-            protected override EBTStatus update(Agent pAgent, EBTStatus childStatus)
-            {
-                for (; m_activeChildIndex < m_children.Count; m_activeChildIndex++)
-                {
-                    EBTStatus s = m_children[m_activeChildIndex].exec(pAgent);
-                    if (s != EBTStatus.BT_SUCCESS)
-                        return s;
-                }
-                return EBTStatus.BT_SUCCESS;
-            }
+            protected override EBTStatus update(Agent pAgent, EBTStatus childStatus) { return runChildren(pAgent, EBTStatus.BT_SUCCESS); }
         }
     }
 
@@ -126,16 +129,7 @@ namespace behaviac
         {
             protected override bool onenter(Agent pAgent) { m_activeChildIndex = 0; return true; }
 
-            protected override EBTStatus update(Agent pAgent, EBTStatus childStatus)
-            {
-                for (; m_activeChildIndex < m_children.Count; m_activeChildIndex++)
-                {
-                    EBTStatus s = m_children[m_activeChildIndex].exec(pAgent);
-                    if (s != EBTStatus.BT_FAILURE)
-                        return s;
-                }
-                return EBTStatus.BT_FAILURE;
-            }
+            protected override EBTStatus update(Agent pAgent, EBTStatus childStatus) { return runChildren(pAgent, EBTStatus.BT_FAILURE); }
         }
     }
 
