@@ -156,7 +156,7 @@ public class CyriZoApp : MonoBehaviour
 		if( _state == enumAppState.State_DownApk)
 		{
 			SetSateFree();
-			// TaskDownApk moves on to DownTable itself when the server has no newer APK.
+			// TaskDownApk moves on to DownTable itself when the server has no newer APK or no version file.
 			StartCoroutine( new TaskDownApk().DownApk());
 		}
 		// 下载更新

@@ -594,6 +594,7 @@ public class Level : behaviac.Agent
                                                                         }
 
                                                                         hero.object_id = itemdata.object_id;
+                                                                        RoleManager.heroPropertyList.Add(new RoleManager.HeroProperty { typeid = itemdata.typeid });
 
                                                                         // 去除主角，斗气排行榜BOSS当做主角
                                                                         if (Role.GetMain() == null)

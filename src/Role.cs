@@ -236,7 +236,7 @@ public class Role : MonoBehaviour
         typeid = id;
         TypeRoleShow show = TypeRoleShowMgr.It.GetItem(id);
         SkillSetSource source = SkillSetSource.LoadSkills(show != null ? show.skill_id.ToString() : id.ToString());
-        if (mSkills != null) mSkills.Clear();
+        // The old set is let go, not cleared: a skill of it may be running this change (Deform) and ends on its own.
         mSkills = new SkillSet(this);
         if (source != null)
         {

@@ -96,7 +96,10 @@ public class ScriptState
 
     private static byte[] LoadScript(string name)
     {
-        string path = GTResourceManagerBase.GetExtPath() + "/lua/" + name.Replace('.', '/') + ".lua";
+        // A script the patch update delivered comes first, then the copy extracted from the package.
+        string file = "lua/" + name.Replace('.', '/') + ".lua";
+        string path = VeldaVel.AutoUpdate.UpdateCfg.It.GetTargetPath() + file;
+        if (!File.Exists(path)) path = GTResourceManagerBase.GetExtPath() + "/" + file;
         return File.Exists(path) ? File.ReadAllBytes(path) : null;
     }
 

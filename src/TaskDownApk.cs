@@ -15,6 +15,7 @@ public class TaskDownApk{
 		yield return www;
 		if(www.error != null){
 			Debug.Log(www.error);
+			CyriZoApp.It.SetDownTable();
 			yield break;
 		}
 		float remoteVersion = float.Parse(System.Text.Encoding.Default.GetString(www.bytes));

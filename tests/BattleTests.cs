@@ -88,6 +88,22 @@ public class BattleTests : IDisposable
         Assert.Equal(eBattleMode.BATTLE_NONE, Level.battle_mode);
     }
 
+    [Fact]
+    public void HpThatAHerosSkillTookCountsToItsTotal()
+    {
+        Start("defense");
+        Assert.True(Host.RunUntil(() => Level.scene != null && Level.scene.levelConfig.IsCreateDone() && Roles(r => true).Length == 3, 300));
+        Host.RunUntil(() => false, 2);
+        Role hero = Role.GetMain(), enemy = Roles(r => !r.is_in_local_group)[0];
+        hero.ClearTargets();
+        Assert.True(hero.Execute(KeyMap.CC_Attack, null));
+        Assert.Same(hero, enemy.attToMeRole);
+        enemy.hp -= 30;
+        HeroProperty p = new GameObject("p").AddComponent<HeroProperty>();
+        p.setHeroProperty(hero.typeid);
+        Assert.Equal((30f, 30f), (p.attRoleHPTotal, p.allHeroAttRoleHPTotal));
+    }
+
     [Theory]
     [InlineData("defense", eBattleMode.BATTLE_DEFENSE, typeof(Normal_UIBattle_top))]
     [InlineData("gold", eBattleMode.BATTLE_GOLD, null)]

@@ -83,6 +83,7 @@ public class SkillTests : IDisposable
         Assert.False(b.ai_enable);
         Assert.True(junk == null);
         Assert.Equal(9002, b.typeid);
+        Assert.DoesNotContain(logs, m => m.Contains("Exception"));
         Assert.Contains("playEff sound/attack", logs);
         Assert.DoesNotContain("playEff sound/never", logs);
         Assert.Equal(AC.RunStatus.UNINITED, skill.status);

@@ -117,13 +117,28 @@ public class UpdateTests : IDisposable
     }
 
     [Fact]
-    public void FileWhoseMd5DiffersIsNotRecorded()
+    public void FailingFilesAreNotRecordedAndEndTheUpdateAsFailed()
     {
         files["csv/a.txt"] = Bytes("alpha");
-        List(Md5(Bytes("other")) + ",csv/a.txt");
+        List(Md5(Bytes("other")) + ",csv/a.txt", Md5(Bytes("gone")) + ",csv/gone.txt");
         string t = Boot();
         Assert.False(Run());
+        Assert.Equal("download error!", Updater.It.error);
         Assert.Empty(Lines(t + "downloading.ini").Concat(Lines(t + "localfiles.ini")));
+    }
+
+    [Fact]
+    public void WithoutAVersionFileTheBootPatchesAndRunsTheUpdatedLua()
+    {
+        files.Remove("apk/version.ini");
+        byte[] upd = Bytes("UPD = 'patched'");
+        files["lua/upd.lua"] = upd;
+        List(Md5(upd) + ",lua/upd.lua");
+        Directory.CreateDirectory(Path.Combine(data, "apk", "assets", "lua"));
+        File.WriteAllText(Path.Combine(data, "apk", "assets", "lua", "main.lua"), "function main() require 'upd' end");
+        Boot();
+        Assert.True(Run());
+        Assert.True(Host.RunUntil(() => ScriptState.Instance.GetLuaFunction("main") != null && "patched".Equals(SLua.LuaState.main.doString("return UPD")), 100));
     }
 
     [Fact]

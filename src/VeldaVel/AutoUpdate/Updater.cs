@@ -529,8 +529,9 @@ namespace VeldaVel.AutoUpdate
             }
             else
             {
-                // Starts a file on every idle session while any files remain queued.
-                while (_downloadingMgr.GetIdleNum() > 0 && IsMoreToDownload())
+                // Starts a file on every idle session while any files remain queued; once the error
+                // limit is reached none starts, so the sessions drain and the update fails.
+                while (!IsReachMaxErrorTimes() && _downloadingMgr.GetIdleNum() > 0 && IsMoreToDownload())
                 {
                     Debug.Log(_downloadingMgr.GetIdleNum() + " ");
                     DownloadNext();                     //循环下载
