@@ -954,12 +954,12 @@ public class GTTools
         if (sex == (byte)Data.SEX.SEX_MALE)
         {
             index = UnityEngine.Random.Range(0, mBoyRandomNames.Count);
-            return mBoyRandomNames[index] + mFamilyNames[family_index];
+            return mFamilyNames[family_index] + mBoyRandomNames[index];
         }
         else
         {
             index = UnityEngine.Random.Range(0, mGirlRandomNames.Count);
-            return mGirlRandomNames[index] + mFamilyNames[family_index];
+            return mFamilyNames[family_index] + mGirlRandomNames[index];
         }
     }
 

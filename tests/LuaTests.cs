@@ -35,7 +35,7 @@ public class LuaTests
         Assert.Contains("Log TypeQuality 2:\tGreen\t00ff00\trows:\t2", Log);
         Assert.Contains("Log GTTools.formatString:\ta-b", Log);
         Assert.Contains("Log Luncher.instance.levelName:\t0", Log);
-        Assert.Contains(Log, m => m.StartsWith("Error demo:6: expect String at arg 1, got table"));
+        Assert.Contains(Log, m => m.StartsWith("Error demo:8: expect String at arg 1, got table"));
         // Every type binder left a type table (UILabel.Overflow is an enum table; TableManager_2_* are the generic parents).
         long n = (long)LuaState.main.doString(@"local n, seen = 0, {}
             local function walk(t, d)

@@ -19,7 +19,7 @@ public class TableTests
         }
         Directory.CreateDirectory(Path.Combine(data, "Data", "csv"));
         foreach (string f in Directory.GetFiles(Csvs))
-            File.Copy(f, Path.Combine(data, "Data", "csv", Path.GetFileName(f)));
+            File.Copy(f, Path.Combine(data, "Data", "csv", Path.GetFileName(f)), true);
         return data;
     }
 

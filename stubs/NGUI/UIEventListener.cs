@@ -1,4 +1,5 @@
-// Stand-in for NGUI's UIEventListener (third-party UI library): per-object event delegates, invoked by the game or the host.
+// Stand-in for NGUI's UIEventListener (third-party UI library): per-object event delegates, invoked by the game or by the
+// messages the event camera (the host) sends to the touched object.
 using UnityEngine;
 
 public class UIEventListener : MonoBehaviour
@@ -10,6 +11,10 @@ public class UIEventListener : MonoBehaviour
 	public VoidDelegate onClick;
 	public BoolDelegate onPress;
 	public VectorDelegate onDrag;
+
+	void OnClick() { if (onClick != null) onClick(gameObject); }
+	void OnPress(bool isPressed) { if (onPress != null) onPress(gameObject, isPressed); }
+	void OnDrag(Vector2 delta) { if (onDrag != null) onDrag(gameObject, delta); }
 
 	public static UIEventListener Get(GameObject go)
 	{

@@ -1,7 +1,10 @@
 // The start: does the engine player's part and no more. It sets the data folders from its arguments,
 // creates the objects the boot scene holds, registers the scenes the game loads by name and runs the
-// player loop until the game quits or the frame limit is reached. No scene file is written.
+// player loop until the game quits or the frame limit is reached. No scene file is written. With --input it plays
+// the device's part too: taps, touches, keys and app pause/resume read from a file.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Xml;
@@ -11,7 +14,7 @@ public static class Player
 {
     public static int Main(string[] args)
     {
-        string data = "data", persistent = null, battle = null;
+        string data = "data", persistent = null, battle = null, input = null, hero = null;
         int frames = 600;
         float dt = 1f / 30f;
         for (int i = 0; i + 1 < args.Length; i += 2)
@@ -24,10 +27,19 @@ public static class Player
                 case "--dt": dt = float.Parse(args[i + 1], System.Globalization.CultureInfo.InvariantCulture); break;
                 case "--platform": Application.platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[i + 1]); break;
                 case "--battle": battle = args[i + 1]; break;
+                case "--input": input = args[i + 1]; break;
+                case "--hero": hero = args[i + 1]; break;
                 default: Console.Error.WriteLine("unknown argument " + args[i]); return 2;
             }
         }
         Setup(data, persistent ?? Path.Combine("run", "persistent"), battle);
+        if (input != null) LoadInput(input);
+        if (hero != null) // the boot scene's LocalBattle as saved with one hero: its type id, then the default stats
+        {
+            LocalBattle.instance.hero_count = 1;
+            LocalBattle.instance.propertys[0] = int.Parse(hero);
+            Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, LocalBattle.UNIT_LENGTH - 1);
+        }
         for (int f = 0; f < frames && !Application.quitRequested; f++)
         {
             PlayerLoop.RunFrame(dt);
@@ -54,6 +66,62 @@ public static class Player
         Application.RegisterScene("0", () => new GameObject("Scene").AddComponent<Scene>()._startGame = true);
         RegisterBattleScenes();
         BuildBootScene(battle);
+    }
+
+    static readonly List<(int frame, string[] ev)> s_input = new List<(int, string[])>();
+
+    /// <summary>
+    /// Reads the device's input, one event a line, applied in its frame (keys and touches show to the game from the next): "&lt;frame&gt; tap &lt;object path&gt;",
+    /// "&lt;frame&gt; down|move|up &lt;x&gt; &lt;y&gt;" (a touch), "&lt;frame&gt; key &lt;KeyCode&gt; down|up", "&lt;frame&gt; pause|resume".
+    /// </summary>
+    public static void LoadInput(string file)
+    {
+        s_input.Clear();
+        foreach (string line in File.ReadAllLines(file))
+        {
+            string[] w = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (w.Length > 1 && !w[0].StartsWith("#")) s_input.Add((int.Parse(w[0]), w));
+        }
+        var device = new GameObject("Device");
+        device.AddComponent<Device>();
+        UnityEngine.Object.DontDestroyOnLoad(device);
+    }
+
+    class Device : MonoBehaviour
+    {
+        void Update()
+        {
+            // A touch lasts until its up; unmoved it is stationary, and an ended one is gone the frame after.
+            Touch[] t = Input.touches;
+            if (t.Length > 0 && t[0].phase == TouchPhase.Ended) Input.SetTouches();
+            else if (t.Length > 0) { t[0].phase = TouchPhase.Stationary; t[0].deltaPosition = Vector2.zero; Input.SetTouches(t); }
+            foreach (var (frame, w) in s_input.ToArray())
+                if (frame == Time.frameCount) Apply(w);
+        }
+    }
+
+    static void Apply(string[] w)
+    {
+        string[] a = w.Length > 2 ? w[2].Split(' ', StringSplitOptions.RemoveEmptyEntries) : new string[0];
+        switch (w[1])
+        {
+            case "tap": // as NGUI's event camera does on the touched object; no raycast
+                GameObject go = GameObject.Find(w[2]);
+                if (go == null) { Debug.LogError("Player: input: no object " + w[2]); return; }
+                go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+                go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+                go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+                break;
+            case "down": case "move": case "up":
+                var pos = new Vector2(float.Parse(a[0], CultureInfo.InvariantCulture), float.Parse(a[1], CultureInfo.InvariantCulture));
+                Vector2 last = Input.touchCount > 0 ? Input.GetTouch(0).position : pos;
+                var phase = w[1] == "down" ? TouchPhase.Began : w[1] == "move" ? TouchPhase.Moved : TouchPhase.Ended;
+                Input.SetTouches(new Touch { position = pos, deltaPosition = pos - last, phase = phase, tapCount = 1 });
+                break;
+            case "key": Input.SetKey((KeyCode)Enum.Parse(typeof(KeyCode), a[0]), a[1] == "down"); break;
+            case "pause": case "resume": PlayerLoop.SendToAll("OnApplicationPause", w[1] == "pause"); break;
+            default: Debug.LogError("Player: input: unknown event " + w[1]); break;
+        }
     }
 
     // A battle scene holds a Level and the markers the game looks up; one is registered for every
