@@ -603,12 +603,12 @@ public class Level : behaviac.Agent
                                                                         }
                                                                         else
                                                                         {
-                                                                            // When a main role exists, each hero is pushed 1–3
-                                                                            // units on both x and z, so heroes sharing one birth
-                                                                            // point do not overlap.
+                                                                            // When a main role exists, each hero at the birth point
+                                                                            // is pushed 1–3 units on both x and z, so heroes sharing
+                                                                            // it do not overlap; a sent position (heroPos) is kept.
                                                                             hero.type = eRoleType.TYPE_HERO;
                                                                             // 上阵伙伴随机偏移
-                                                                            hero.cachedTransform.localPosition += new Vector3(UnityEngine.Random.Range(1.0f, 3.0f), 0, UnityEngine.Random.Range(1.0f, 3.0f));
+                                                                            if (itemdata.heroPos == null) hero.cachedTransform.localPosition += new Vector3(UnityEngine.Random.Range(1.0f, 3.0f), 0, UnityEngine.Random.Range(1.0f, 3.0f));
                                                                         }
 
                                                                     }

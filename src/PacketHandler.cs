@@ -416,10 +416,10 @@ public class PacketHandler
                 objectID["ObjectID"] = enterRoom.Heros[i].ObjectID;
                 JsonData position = new JsonData();
                 for (int j = 0; j < enterRoom.Heros[i].Position.Length; j++)
-                    position.Add(enterRoom.Heros[i].Position[j]);
+                    position.Add((double)enterRoom.Heros[i].Position[j]);
                 JsonData heroPropertyValues = new JsonData();
                 for (int j = 0; j < enterRoom.Heros[i].PropertyValues.Length; j++)
-                    heroPropertyValues.Add(enterRoom.Heros[i].PropertyValues[j]);
+                    heroPropertyValues.Add((double)enterRoom.Heros[i].PropertyValues[j]);
 
                 // Reset inside the hero loop, so an ack with no heroes leaves the previous counter
                 // in place.
@@ -728,10 +728,10 @@ public class PacketHandler
                 objectID["ObjectID"] = enterRoom.Heros[i].ObjectID;
                 JsonData position = new JsonData();
                 for (int j = 0; j < enterRoom.Heros[i].Position.Length; j++)
-                    position.Add(enterRoom.Heros[i].Position[j]);
+                    position.Add((double)enterRoom.Heros[i].Position[j]);
                 JsonData heroPropertyValues = new JsonData();
                 for (int j = 0; j < enterRoom.Heros[i].PropertyValues.Length; j++)
-                    heroPropertyValues.Add(enterRoom.Heros[i].PropertyValues[j]);
+                    heroPropertyValues.Add((double)enterRoom.Heros[i].PropertyValues[j]);
 
                 _MsgNo = enterRoom.BeginMsgNo;
 

@@ -1,0 +1,101 @@
+// Camp-war battle (issue 17): the battle server's stand-in plays data/campwar-battle.txt to the client that
+// entered the room; main.lua starts the camp-war level on the answer and PacketHandler shows the battle. It rests on
+// two mends: the answer's floats reach Lua's JSON (PacketHandler) and a sent position is kept (Level.CreateHero).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using SLua;
+using UnityEngine;
+using Xunit;
+using Level = behaviac.Level;
+
+public class CampWarTests : IDisposable
+{
+    readonly List<string> log = new List<string>();
+    readonly List<string> server = new List<string>();
+    readonly List<(Role role, Role[] targets)> casts = new List<(Role, Role[])>();
+    readonly Application.LogCallback onLog;
+    Process process;
+
+    public CampWarTests()
+    {
+        onLog = (m, s, t) => { lock (log) log.Add(m); };
+        Application.logMessageReceived += onLog;
+        // UiTests drops every event handler, PacketHandler's too, which its static constructor sets once a process:
+        // they are set again (one already set is not added twice).
+        foreach (var (id, name) in new[] { (EventID.SceneLoadEnd, "onLevelLoadEnd"), (EventID.RoleCreate, "onRoleCreate"), (EventID.SceneLoadBegin, "clearTempData") })
+            EventManager.RegisterEvent(id, (EventManager.Handler)Delegate.CreateDelegate(typeof(EventManager.Handler), typeof(PacketHandler), name));
+        EventManager.RegisterEvent(EventID.SkillBegin, OnSkill);
+    }
+
+    void OnSkill(ClientEvent e) { casts.Add((e.target as Role, (e.target as Role).targets)); }
+
+    public void Dispose()
+    {
+        Application.logMessageReceived -= onLog;
+        EventManager.UnRegisterEvent(EventID.SkillBegin, OnSkill);
+        SocketThread.CloseAll();
+        PacketHandler.battleThread = null;
+        process?.Kill();
+        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
+            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
+    }
+
+    bool Logged(string s) { lock (log) return log.Exists(m => m.Contains(s)); }
+    bool Served(string s) { lock (server) return server.Exists(m => m.StartsWith(s)); }
+    static bool Run(Func<bool> done, int frames = 3000) => Host.RunUntil(() => { Thread.Sleep(1); return done(); }, frames, 0.1f);
+    static Role Find(int objectId) =>
+        Enumerable.Range(0, RoleManager.Count).Select(RoleManager.GetRoleByIndex).FirstOrDefault(r => Role.IsActiveRole(r) && r.object_id == objectId);
+    static object Field(Type t, string name, object o) => t.GetField(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).GetValue(o);
+    static string Text(Component ui, string path) => ui.transform.Find(path).GetComponent<UILabel>().text;
+
+    [Fact]
+    public void ScriptedBattlePlaysFromTheEnterRoomAnswerToTheRevive()
+    {
+        process = Process.Start(new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "GameServer.dll") + " 0 120 "
+            + Path.Combine(Host.RepoData, "campwar-battle.txt")) { RedirectStandardOutput = true });
+        process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (server) server.Add(e.Data); };
+        process.BeginOutputReadLine();
+        Assert.True(SpinWait.SpinUntil(() => { lock (server) return server.Count > 0; }, 30000));
+        LuaState.main?.doString("package.loaded.battlenet = nil"); // the tests' Lua outlives a boot: main.lua requires it anew
+        Host.Start();
+        VeldaVel.AutoUpdate.UpdateCfg.It.Init(); // a process-wide singleton: its table folder follows this start's data folder
+        Host.RunUntil(() => CyriZoApp.It != null, 10);
+        CyriZoApp.It.InitLuncher();
+        Assert.True(Run(() => Logged("FireEvent\t3")));
+        ScriptState.Instance.CallLua("ConnectBattle", "127.0.0.1", int.Parse(server[0].Split(':')[1]));
+
+        // Both camps at their sent places; the other one moves to the sent place; each casts at the sent target.
+        Assert.True(Run(() => Find(65537) != null && Find(131073) != null && Level.battle_mode == behaviac.eBattleMode.BATTLE_KNIGHT));
+        Role mine = Find(65537), other = Find(131073);
+        Assert.Equal((new Vector3(-8, 0, 0), eGameForce.BLUE_FORCE, true), (mine.cachedTransform.localPosition, mine.force, mine.is_in_local_group));
+        Assert.Equal((new Vector3(8, 0, 0), eGameForce.RED_FORCE, false), (other.cachedTransform.localPosition, other.force, other.is_in_local_group));
+        Assert.True(Run(() => casts.Any(c => c.role == mine) && (other.cachedTransform.localPosition - new Vector3(1, 0, 2)).magnitude < 1.5f)); // it stops within its agent radius
+        Assert.Contains(casts, c => c.role == other && c.targets.SequenceEqual(new[] { mine }));
+        Assert.True(Logged("FireEvent\t4\t{\"flag\":1") && Logged("FireEvent\t4\t{\"flag\":2")); // the safe area: in, then out
+
+        // Hp with its bar and label; kills, crystal and chat on the top bar.
+        Assert.True(Run(() => mine.hp == 260) && Run(() => other.hp == 150));
+        LuaState.main["p"] = new GameObject("p").AddComponent<HeroProperty>(); // what 1001's cast took, read from Lua
+        Assert.Equal("50.0 50.0", LuaState.main.doString("p:setHeroProperty(1001) return p.attRoleHPTotal .. ' ' .. p.allHeroAttRoleHPTotal"));
+        Assert.True(((IDictionary)Field(typeof(BattleHp), "m_HpsDic", null)).Contains(mine));
+        Assert.NotEmpty((IEnumerable)Field(typeof(BattleLabel), "mLabelList", BattleLabel.Intance)); // the label of the change just made
+        Campwar_Battle_Top top = Campwar_Battle_Top.Intance;
+        Assert.True(Run(() => Text(top, "offset/top/chat/Label") == "[d96916]red[-]:hello"));
+        Assert.Equal(("2", "30/", "5", "2/3"), (Text(top, "offset/top/kill/Label"), Text(top, "offset/top/honor/Label"), Text(top, "offset/top/rank/Label"), Text(top, "offset/top/crystal/count")));
+
+        // Death, the revive screen and its buttons' requests, then the revive.
+        Assert.True(Run(() => UnityEngine.Object.FindObjectOfType<CampWar_Revive>() != null));
+        Assert.Null(Find(65537));
+        Run(() => false, 2); // the screen's Start sets its buttons
+        GameObject.Find("UI Root/campwar_revive(Clone)/offset/revive1/1/btn").SendMessage("OnClick");
+        Assert.True(Run(() => Served("recv id=12 len=15 body=00000000070000000000000002 ")));
+        Assert.True(Run(() => Find(65537) != null && UnityEngine.Object.FindObjectOfType<CampWar_Revive>() == null, 20000));
+        Assert.Equal(new Vector3(-8, 0, 0), Find(65537).cachedTransform.localPosition);
+    }
+}
