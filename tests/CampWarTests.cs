@@ -64,7 +64,6 @@ public class CampWarTests : IDisposable
         Assert.True(SpinWait.SpinUntil(() => { lock (server) return server.Count > 0; }, 30000));
         LuaState.main?.doString("package.loaded.battlenet = nil"); // the tests' Lua outlives a boot: main.lua requires it anew
         Host.Start();
-        VeldaVel.AutoUpdate.UpdateCfg.It.Init(); // a process-wide singleton: its table folder follows this start's data folder
         Host.RunUntil(() => CyriZoApp.It != null, 10);
         CyriZoApp.It.InitLuncher();
         Assert.True(Run(() => Logged("FireEvent\t3")));

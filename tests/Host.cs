@@ -1,6 +1,7 @@
 // Test helper: starts the program as stubs/Player does, in a fresh folder, and runs its frames.
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -34,6 +35,13 @@ public static class Host
         PlayerLoop.Reset();
         persistent = persistent ?? Path.Combine(NewFolder(), "persistent");
         Player.Setup(data ?? RepoData, persistent, battle);
+        VeldaVel.AutoUpdate.UpdateCfg.It.Init(); // a process-wide singleton, made at a process's start: it follows this start's folders
+        // Tables are read once a process, on first use: each start drops the tables read before, as a new process has none.
+        foreach (Type t in typeof(TableUtil).Assembly.GetTypes())
+            for (Type b = t.BaseType; b != null; b = b.BaseType)
+                if (b.IsGenericType && b.GetGenericTypeDefinition() == typeof(TableManager<,>))
+                    foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+                        if (f.FieldType == t) f.SetValue(null, null);
         return persistent;
     }
 

@@ -27,7 +27,6 @@ public class InputTests : IDisposable
     static void BootToLua()
     {
         Host.Start();
-        VeldaVel.AutoUpdate.UpdateCfg.It.Init();
         Host.RunUntil(() => CyriZoApp.It != null, 5);
         CyriZoApp.It.InitLuncher();
         Assert.True(Host.RunUntil(() => ScriptState.Instance.GetLuaFunction("main") != null && GameObject.Find("button(Clone)") != null, 300));

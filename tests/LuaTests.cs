@@ -15,7 +15,6 @@ public class LuaTests
     {
         Log.Clear();
         Host.Start();
-        VeldaVel.AutoUpdate.UpdateCfg.It.Init(); // a process-wide singleton: its table folder follows this start's data folder
         Host.RunUntil(() => CyriZoApp.It != null, 5);
         CyriZoApp.It.InitLuncher();
         Assert.True(Host.RunUntil(() => Log.Exists(m => m.StartsWith("Log FireEvent\t3")), 300));

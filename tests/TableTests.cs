@@ -27,7 +27,6 @@ public class TableTests
     public static void StartToLuncher()
     {
         Host.Start(DataWithTables());
-        UpdateCfg.It.Init(); // the singleton outlives earlier tests' folders
         int sdkCalls = HaiWaiCallBack.calls.Count;
         Assert.True(Host.RunUntil(() => HaiWaiCallBack.calls.Count > sdkCalls, 30));
         CyriZoApp.It.InitLuncher();

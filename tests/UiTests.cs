@@ -20,7 +20,6 @@ public class UiTests
     static void Start(string battle = null)
     {
         Host.Start(battle: battle);
-        VeldaVel.AutoUpdate.UpdateCfg.It.Init();   // a process-wide singleton: its table folder follows this start's data
     }
 
     static object Lua(string code, params object[] args) => ((LuaFunction)LuaState.main.doString("return function(a, b, c) " + code + " end")).call(args);

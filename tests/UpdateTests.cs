@@ -71,7 +71,6 @@ public class UpdateTests : IDisposable
         Application.version = version;
         UnityAndroidUtils.installRequests.Clear();
         Host.Start(data, persistent: Path.Combine(data, "p"));
-        UpdateCfg.It.Init(); // a process-wide singleton: its target folder follows this start's data folder
         luncher = UnityEngine.Object.FindObjectOfType<Luncher>();
         lock (got) got.Clear();
         return UpdateCfg.It.GetTargetPath();
