@@ -16,7 +16,7 @@ public class InputTests : IDisposable
     void Log(string message, string stack, LogType type) { log.Add(type + " " + message); }
 
     // Feeds lines "<frames from now> <event...>" as the start's --input file and runs past the last one.
-    static void Play(params string[] lines)
+    internal static void Play(params string[] lines)
     {
         string file = Path.Combine(Host.NewFolder(), "input.txt");
         File.WriteAllLines(file, lines.Select(l => (Time.frameCount + int.Parse(l.Split(' ')[0])) + l.Substring(l.IndexOf(' '))));
@@ -96,16 +96,6 @@ public class InputTests : IDisposable
         Assert.Equal(Vector3.zero, dirs[^1]);
         Assert.True(from.x - hero.transform.position.x > 0.5f);
         Assert.False(GameObject.Find("UI Root/UIStick(Clone)").transform.Find("stick").gameObject.activeSelf);
-    }
-
-    [Fact]
-    public void PauseSchedulesPushRowsAndResumeCancelsThem()
-    {
-        TableTests.StartToLuncher();
-        Play("1 resume", "2 pause");
-        Assert.Equal(5, NotificationManager_Android.scheduled.Count); // test tables: the daily row 4 times, one once
-        Play("1 resume");
-        Assert.Empty(NotificationManager_Android.scheduled);
     }
 
     [Fact]

@@ -49,9 +49,7 @@ public class SdkTests : IDisposable
     public void PauseSchedulesPushRowsAndResumeCancels()
     {
         TableTests.StartToLuncher();
-        PlayerLoop.SendToAll("OnApplicationPause", false);
-        Assert.Empty(NotificationManager_Android.scheduled);
-        PlayerLoop.SendToAll("OnApplicationPause", true);
+        InputTests.Play("1 resume", "2 pause"); // the app's resume, then pause, from the start's input
         double now = DateTime.Now.TimeOfDay.TotalSeconds;
         // type_push: 0#0#0 daily (passed today: the next 4 days), 23#59#59 once, 0#0#0 once (passed: none)
         var expected = new[] { ("Wake up", 86400), ("Wake up", 172800), ("Wake up", 259200), ("Wake up", 345600), ("Night, stamina", 86399) };
@@ -61,6 +59,8 @@ public class SdkTests : IDisposable
             Assert.Equal(expected[i].Item1, NotificationManager_Android.scheduled[i].message);
             Assert.InRange(NotificationManager_Android.scheduled[i].delay.TotalSeconds + now - expected[i].Item2, -2, 2);
         }
+        InputTests.Play("1 resume");
+        Assert.Empty(NotificationManager_Android.scheduled);
     }
 
     [Theory]
