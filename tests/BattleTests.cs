@@ -17,12 +17,10 @@ public class BattleTests : IDisposable
     // and the launcher is switched on as the updater does when it is done.
     void Start(string level, bool auto = false)
     {
-        Clear();
+        Host.Clear();
         Host.Start(battle: level);
         Level.autobattle = auto;
-        LocalBattle.instance.hero_count = 1;
-        LocalBattle.instance.propertys[0] = 1001;
-        Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, 11);
+        Player.SetHero(1001);
         EventManager.RegisterEvent(EventID.SkillBegin, OnSkill);
         EventManager.RegisterEvent(EventID.BattleEND, OnEnd);
         Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
@@ -35,20 +33,12 @@ public class BattleTests : IDisposable
     static Role[] Roles(Func<Role, bool> which) =>
         Enumerable.Range(0, RoleManager.Count).Select(RoleManager.GetRoleByIndex).Where(r => Role.IsActiveRole(r) && which(r)).ToArray();
 
-    // The engine's reset drops objects without OnDestroy, so the game's static lists and event handlers would
-    // keep them: the objects of the test before are destroyed as a scene change does.
-    static void Clear()
-    {
-        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
-            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
-    }
-
     public void Dispose()
     {
         EventManager.UnRegisterEvent(EventID.SkillBegin, OnSkill);
         EventManager.UnRegisterEvent(EventID.BattleEND, OnEnd);
         Level.autobattle = false;
-        Clear();
+        Host.Clear();
     }
 
     [Theory]
@@ -109,7 +99,7 @@ public class BattleTests : IDisposable
     [InlineData("gold", eBattleMode.BATTLE_GOLD, null)]
     public void TreeWaitsForTheLoadThenInstallsTheHud(string map, eBattleMode mode, Type top)
     {
-        Clear();
+        Host.Clear();
         Host.Start();
         Level.autobattle = false;
         var config = new LevelConfig();
@@ -151,7 +141,7 @@ public class BattleTests : IDisposable
     [InlineData(WayPointType.Repeat)]
     public void RoleWalksItsWayPoints(WayPointType type)
     {
-        Clear();
+        Host.Clear();
         Host.Start();
         var points = new[] { new Vector3(3, 0, 0), new Vector3(3, 0, 3), new Vector3(0, 0, 3) };
         Role role = null;

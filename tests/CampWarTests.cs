@@ -42,8 +42,7 @@ public class CampWarTests : IDisposable
         SocketThread.CloseAll();
         PacketHandler.battleThread = null;
         process?.Kill();
-        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
-            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
+        Host.Clear();
     }
 
     bool Logged(string s) { lock (log) return log.Exists(m => m.Contains(s)); }

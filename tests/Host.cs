@@ -45,6 +45,14 @@ public static class Host
         return persistent;
     }
 
+    // The engine's reset drops objects without OnDestroy, so the game's static lists and event handlers would
+    // keep them: the objects of the test before are destroyed as a scene change does.
+    public static void Clear()
+    {
+        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
+            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
+    }
+
     /// <summary>Runs frames until the condition holds or the frame limit passes; returns whether it held.</summary>
     public static bool RunUntil(Func<bool> done, int frames = 300, float dt = 1f / 30f)
     {

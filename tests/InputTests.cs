@@ -35,12 +35,9 @@ public class InputTests : IDisposable
     // The defense level with one hero, as BattleTests starts it; returns when the HUD and the stick are up.
     static Role StartBattle()
     {
-        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
-            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
+        Host.Clear();
         Host.Start(battle: "defense");
-        LocalBattle.instance.hero_count = 1;
-        LocalBattle.instance.propertys[0] = 1001;
-        Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, 11);
+        Player.SetHero(1001);
         Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
         CyriZoApp.It.InitLuncher();
         Assert.True(Host.RunUntil(() => Role.GetMain() != null && GameObject.Find("UI Root/UIStick(Clone)") != null

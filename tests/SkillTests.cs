@@ -17,16 +17,13 @@ public class SkillTests : IDisposable
     public void Dispose()
     {
         Application.logMessageReceived -= OnLog;
-        foreach (GameObject go in UnityEngine.Object.FindObjectsOfType<GameObject>())
-            if (go != null && go.transform.parent == null) UnityEngine.Object.DestroyImmediate(go);
+        Host.Clear();
     }
 
     static void StartBattle()
     {
         Host.Start(battle: "gold");
-        LocalBattle.instance.hero_count = 1;
-        LocalBattle.instance.propertys[0] = 1001;
-        Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, 11);
+        Player.SetHero(1001);
         Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
         CyriZoApp.It.InitLuncher();
         Assert.True(Host.RunUntil(() => Level.scene != null, 300));

@@ -34,12 +34,7 @@ public static class Player
         }
         Setup(data, persistent ?? Path.Combine("run", "persistent"), battle);
         if (input != null) LoadInput(input);
-        if (hero != null) // the boot scene's LocalBattle as saved with one hero: its type id, then the default stats
-        {
-            LocalBattle.instance.hero_count = 1;
-            LocalBattle.instance.propertys[0] = int.Parse(hero);
-            Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, LocalBattle.UNIT_LENGTH - 1);
-        }
+        if (hero != null) SetHero(int.Parse(hero));
         for (int f = 0; f < frames && !Application.quitRequested; f++)
         {
             PlayerLoop.RunFrame(dt);
@@ -68,6 +63,14 @@ public static class Player
         BuildBootScene(battle);
     }
 
+    /// <summary>The boot scene's LocalBattle as saved with one hero: its type id, then the default stats.</summary>
+    public static void SetHero(int typeid)
+    {
+        LocalBattle.instance.hero_count = 1;
+        LocalBattle.instance.propertys[0] = typeid;
+        Array.Copy(LocalBattle.instance.def_propertys, 0, LocalBattle.instance.propertys, 1, LocalBattle.UNIT_LENGTH - 1);
+    }
+
     static readonly List<(int frame, string[] ev)> s_input = new List<(int, string[])>();
 
     /// <summary>
@@ -82,10 +85,13 @@ public static class Player
             string[] w = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             if (w.Length > 1 && !w[0].StartsWith("#")) s_input.Add((int.Parse(w[0]), w));
         }
-        var device = new GameObject("Device");
-        device.AddComponent<Device>();
-        UnityEngine.Object.DontDestroyOnLoad(device);
+        if (s_device != null) // one device reads the events; a second would apply them again
+            return;
+        s_device = new GameObject("Device").AddComponent<Device>();
+        UnityEngine.Object.DontDestroyOnLoad(s_device.gameObject);
     }
+
+    static Device s_device;
 
     class Device : MonoBehaviour
     {
