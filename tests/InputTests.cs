@@ -7,6 +7,7 @@ using System.Linq;
 using SLua;
 using UnityEngine;
 using Xunit;
+using Level = behaviac.Level;
 
 public class InputTests : IDisposable
 {
@@ -74,9 +75,31 @@ public class InputTests : IDisposable
         Play("1 tap UI Root/normal_battle_top(Clone)/offset/buttons/auto");
         Assert.True(Role.autobattle);
         Assert.Equal("自动", label.text);
-        Assert.False(BattleLabel.isEnd);
-        Play("1 tap UI Root/normal_battle_top(Clone)/offset/buttons/pause");
+    }
+
+    // Issue 22: the pause panel stops the level until continue gives back its speed; back ends the battle.
+    [Fact]
+    public void PauseButtonStopsTheLevelUntilContinueAndBackEndsTheBattle()
+    {
+        ScriptStaticToSLua.speed = 2;
+        try { StartBattle(); } finally { ScriptStaticToSLua.speed = 1; }
+        string top = "UI Root/normal_battle_top(Clone)/offset/", panel = "UI Root/battle_pause(Clone)/offset/";
+        UILabel clock = GameObject.Find(top + "time/value").GetComponent<UILabel>();
+        Func<string> state = () => Level.scene.duration + clock.text + string.Join(",", Enumerable.Range(0, RoleManager.Count).Select(i => RoleManager.GetRoleByIndex(i).transform.position));
+        Play("1 tap " + top + "buttons/3", "2 tap " + top + "buttons/pause");
+        Assert.True(Level.IsPause());
         Assert.True(BattleLabel.isEnd);
+        string paused = state();
+        Host.RunUntil(() => false, 60);
+        Assert.Equal(paused, state());
+        Play("1 tap " + panel + "continue");
+        Assert.Equal(2, Time.timeScale);
+        Assert.False(BattleLabel.isEnd);
+        Assert.Null(GameObject.Find("UI Root/battle_pause(Clone)"));
+        Assert.NotEqual(paused, state());
+        Play("1 tap " + top + "buttons/pause", "3 tap " + panel + "back");
+        Assert.Equal(1, Time.timeScale);
+        Assert.Contains(log, m => m.StartsWith("Log BattleEnd\t4"));
     }
 
     [Fact]
