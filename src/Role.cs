@@ -434,6 +434,9 @@ public class Role : MonoBehaviour
 
     public void OnSkillBegin(Skill skill)
     {
+        // In a camp-war battle the own roles' casts are queued for the battle server (Level sends them each frame).
+        if (Level.battle_mode == eBattleMode.BATTLE_KNIGHT && is_in_local_group && !remote)
+            Level.GetSkillArray().Add(new MSG_Skill_Item { S_ID = object_id, S_Skill_ID = skill.id, TargetIDs = targets == null ? new int[0] : Array.ConvertAll(targets, t => t.object_id) });
         EventManager.FireEvent(ClientEvent.Create(EventID.SkillBegin, this).Set(NameID.name, skill));
     }
 

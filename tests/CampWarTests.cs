@@ -53,8 +53,8 @@ public class CampWarTests : IDisposable
     static object Field(Type t, string name, object o) => t.GetField(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).GetValue(o);
     static string Text(Component ui, string path) => ui.transform.Find(path).GetComponent<UILabel>().text;
 
-    [Fact]
-    public void ScriptedBattlePlaysFromTheEnterRoomAnswerToTheRevive()
+    // Starts the battle server on the script and the program, and enters the room as battlenet.lua does with BATTLE_SERVER.
+    void Connect()
     {
         process = Process.Start(new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "GameServer.dll") + " 0 120 "
             + Path.Combine(Host.RepoData, "campwar-battle.txt")) { RedirectStandardOutput = true });
@@ -67,6 +67,12 @@ public class CampWarTests : IDisposable
         CyriZoApp.It.InitLuncher();
         Assert.True(Run(() => Logged("FireEvent\t3")));
         ScriptState.Instance.CallLua("ConnectBattle", "127.0.0.1", int.Parse(server[0].Split(':')[1]));
+    }
+
+    [Fact]
+    public void ScriptedBattlePlaysFromTheEnterRoomAnswerToTheRevive()
+    {
+        Connect();
 
         // Both camps at their sent places; the other one moves to the sent place; each casts at the sent target.
         Assert.True(Run(() => Find(65537) != null && Find(131073) != null && Level.battle_mode == behaviac.eBattleMode.BATTLE_KNIGHT));
@@ -95,5 +101,38 @@ public class CampWarTests : IDisposable
         Assert.True(Run(() => Served("recv id=12 len=15 body=00000000070000000000000002 ")));
         Assert.True(Run(() => Find(65537) != null && UnityEngine.Object.FindObjectOfType<CampWar_Revive>() == null, 20000));
         Assert.Equal(new Vector3(-8, 0, 0), Find(65537).cachedTransform.localPosition);
+    }
+
+    // Issue 23: the player's own drag, skill tap and chat line reach the game and the server.
+    [Fact]
+    public void OwnMovesCastsAndChatReachTheServer()
+    {
+        Connect();
+        Assert.True(Run(() => Find(131073) != null && GameObject.Find("UI Root/BattleCampWarSkill(Clone)/bg/LIST/1") != null));
+        Role mine = Find(65537);
+        Func<string, int> count = s => { lock (log) return log.Count(m => m.Contains(s)); };
+        // A drag right takes the hero out of its camp's safe area (x -8, radius 3), a drag left back in; moves go out as id 7.
+        int outs = count("FireEvent\t4\t{\"flag\":2"), ins = count("FireEvent\t4\t{\"flag\":1");
+        InputTests.Play("1 down 500 300", "3 move 540 300", "5 move 620 300", "7 move 700 300");
+        Assert.True(Host.RunUntil(() => mine.cachedTransform.localPosition.x > -4, 100));
+        InputTests.Play("1 up 700 300", "5 down 500 300", "7 move 460 300", "9 move 380 300", "11 move 300 300");
+        Assert.True(Host.RunUntil(() => mine.cachedTransform.localPosition.x < -6, 100));
+        InputTests.Play("1 up 300 300");
+        Assert.True(count("FireEvent\t4\t{\"flag\":2") > outs && count("FireEvent\t4\t{\"flag\":1") > ins);
+        Func<string, float> x = line => BitConverter.ToSingle(Convert.FromHexString(line.Split("body=")[1].Split(' ')[0]), 20);
+        Assert.True(Run(() => { lock (server) return server.Any(m => m.StartsWith("recv id=7 ") && x(m) > -4); }));
+        // The bar's second skill (12) goes out as id 8 with the hero and its target, as the hero's own AI casts (11) do.
+        InputTests.Play("1 tap UI Root/BattleCampWarSkill(Clone)/bg/LIST/1");
+        Func<string, bool> cast = body => { lock (server) return server.Any(m => m.StartsWith("recv id=8 ") && m.Contains(body)); };
+        Assert.True(Run(() => cast("01000000010001000C0000000100000001000200")) && Run(() => cast("01000000010001000B000000")));
+        // MSG_NEW_SKILL_NTY's skill 15 takes the last slot.
+        Assert.True(Run(() => GameObject.Find("UI Root/BattleCampWarSkill(Clone)/bg/LIST/3").GetComponent<UISkillItem>().keyid == 15));
+        // A typed line is sent once and shown; the emptied field sends nothing.
+        string chat = "UI Root/campwar_battle_top(Clone)/offset/top/";
+        InputTests.Play("1 tap " + chat + "chat", "2 text " + chat + "chatinput/Label hello all", "3 tap " + chat + "chatinput/send", "5 tap " + chat + "chatinput/send");
+        Assert.Contains("hello all", Text(Campwar_Battle_Top.Intance, "offset/top/chat/Label"));
+        Assert.True(Run(() => Served("recv id=23 len=50 ")));
+        Run(() => false, 50);
+        lock (server) Assert.Single(server, m => m.StartsWith("recv id=23 "));
     }
 }

@@ -13,7 +13,7 @@ public class InputTests : IDisposable
 {
     readonly List<string> log = new List<string>();
     public InputTests() { Application.logMessageReceived += Log; }
-    public void Dispose() { Application.logMessageReceived -= Log; Role.autobattle = false; }
+    public void Dispose() { Application.logMessageReceived -= Log; Role.autobattle = false; Normal_UIBattle_top.speed = 1; }
     void Log(string message, string stack, LogType type) { log.Add(type + " " + message); }
 
     // Feeds lines "<frames from now> <event...>" as the start's --input file and runs past the last one.

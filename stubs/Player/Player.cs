@@ -75,7 +75,8 @@ public static class Player
 
     /// <summary>
     /// Reads the device's input, one event a line, applied in its frame (keys and touches show to the game from the next): "&lt;frame&gt; tap &lt;object path&gt;",
-    /// "&lt;frame&gt; down|move|up &lt;x&gt; &lt;y&gt;" (a touch), "&lt;frame&gt; key &lt;KeyCode&gt; down|up", "&lt;frame&gt; pause|resume".
+    /// "&lt;frame&gt; down|move|up &lt;x&gt; &lt;y&gt;" (a touch), "&lt;frame&gt; key &lt;KeyCode&gt; down|up", "&lt;frame&gt; pause|resume",
+    /// "&lt;frame&gt; text &lt;object path&gt; &lt;text&gt;" (typed into its UIInput).
     /// </summary>
     public static void LoadInput(string file)
     {
@@ -123,6 +124,13 @@ public static class Player
                 Vector2 last = Input.touchCount > 0 ? Input.GetTouch(0).position : pos;
                 var phase = w[1] == "down" ? TouchPhase.Began : w[1] == "move" ? TouchPhase.Moved : TouchPhase.Ended;
                 Input.SetTouches(new Touch { position = pos, deltaPosition = pos - last, phase = phase, tapCount = 1 });
+                break;
+            case "text": // typed into the object's UIInput, as the device's keyboard does; the path is the longest prefix naming an object
+                int at = w[2].Length;
+                while ((at = w[2].LastIndexOf(' ', at - 1)) > 0 && GameObject.Find(w[2].Substring(0, at)) == null) { }
+                UIInput field = at > 0 ? GameObject.Find(w[2].Substring(0, at)).GetComponent<UIInput>() : null;
+                if (field == null) { Debug.LogError("Player: input: no text field in " + w[2]); return; }
+                field.value = w[2].Substring(at + 1);
                 break;
             case "key": Input.SetKey((KeyCode)Enum.Parse(typeof(KeyCode), a[0]), a[1] == "down"); break;
             case "pause": case "resume": PlayerLoop.SendToAll("OnApplicationPause", w[1] == "pause"); break;

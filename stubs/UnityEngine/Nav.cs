@@ -45,10 +45,11 @@ namespace UnityEngine
     }
 
     // Moves its transform straight toward the destination at `speed` each frame; a velocity set
-    // without a path moves it for one frame.
+    // moves it for one frame, in place of the path's step (as a velocity set each frame steers the engine's agent).
     public class NavMeshAgent : Behaviour, ITicked
     {
         Vector3 m_dest, m_vel;
+        bool m_velSet;
         NavMeshPath m_path = new NavMeshPath();
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
@@ -76,7 +77,7 @@ namespace UnityEngine
         public Vector3 steeringTarget => hasPath ? m_dest : transform.position;
         public Vector3 destination { get => hasPath ? m_dest : transform.position; set => SetDestination(value); }
         public float remainingDistance => hasPath ? Vector3.Distance(transform.position, m_dest) : 0f;
-        public Vector3 velocity { get => m_vel; set { m_vel = value; Ticker.Add(this); } }
+        public Vector3 velocity { get => m_vel; set { m_vel = value; m_velSet = true; Ticker.Add(this); } }
         public Vector3 desiredVelocity
         {
             get
@@ -107,7 +108,7 @@ namespace UnityEngine
         {
             if (isStopped || dt <= 0) return;
             var p = transform.position;
-            if (hasPath)
+            if (hasPath && !m_velSet)
             {
                 var n = Vector3.MoveTowards(p, m_dest, speed * dt);
                 m_vel = (n - p) / dt;
@@ -118,6 +119,7 @@ namespace UnityEngine
                 if (updatePosition) transform.position = p + m_vel * dt;
                 m_vel = Vector3.zero;
             }
+            m_velSet = false;
             nextPosition = transform.position;
         }
     }

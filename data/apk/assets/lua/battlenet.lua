@@ -28,7 +28,8 @@ function DisPatchNetPack(id, data)
         .. '"raid":{"Info":{"PlayerID":%d,"Name":"player%d","Honor":{"icon":""}}}}', camp, group, group, heros, PLAYER_ID, PLAYER_ID))
 end
 
--- There is no level_knight tree: as it would, the level's start sets the mode and installs hp bars, labels and the top bar.
+-- There is no level_knight tree: as it would, the level's start sets the mode and installs hp bars, labels, the top bar,
+-- the joystick and the camp-war skill bar.
 local battleStart = BattleStart
 function BattleStart(mode, raid)
     battleStart(mode, raid)
@@ -38,6 +39,8 @@ function BattleStart(mode, raid)
     Level.scene:InstallBTHP(7, 65535, 65535)
     Level.scene:InstallBTLabel()
     Level.scene:InstallBTTop()
+    Level.scene:InstallStick()
+    Level.scene:InstallBTCampWarSkills()
 end
 
 local server = os.getenv("BATTLE_SERVER")
