@@ -46,7 +46,8 @@ public class CampWarTests : IDisposable
     }
 
     bool Logged(string s) { lock (log) return log.Exists(m => m.Contains(s)); }
-    bool Served(string s) { lock (server) return server.Exists(m => m.StartsWith(s)); }
+    bool Served(string s) => Served(m => m.StartsWith(s));
+    bool Served(Func<string, bool> match) { lock (server) return server.Any(match); }
     static bool Run(Func<bool> done, int frames = 3000) => Host.RunUntil(() => { Thread.Sleep(1); return done(); }, frames, 0.1f);
     static Role Find(int objectId) =>
         Enumerable.Range(0, RoleManager.Count).Select(RoleManager.GetRoleByIndex).FirstOrDefault(r => Role.IsActiveRole(r) && r.object_id == objectId);
@@ -120,10 +121,10 @@ public class CampWarTests : IDisposable
         InputTests.Play("1 up 300 300");
         Assert.True(count("FireEvent\t4\t{\"flag\":2") > outs && count("FireEvent\t4\t{\"flag\":1") > ins);
         Func<string, float> x = line => BitConverter.ToSingle(Convert.FromHexString(line.Split("body=")[1].Split(' ')[0]), 20);
-        Assert.True(Run(() => { lock (server) return server.Any(m => m.StartsWith("recv id=7 ") && x(m) > -4); }));
+        Assert.True(Run(() => Served(m => m.StartsWith("recv id=7 ") && x(m) > -4)));
         // The bar's second skill (12) goes out as id 8 with the hero and its target, as the hero's own AI casts (11) do.
         InputTests.Play("1 tap UI Root/BattleCampWarSkill(Clone)/bg/LIST/1");
-        Func<string, bool> cast = body => { lock (server) return server.Any(m => m.StartsWith("recv id=8 ") && m.Contains(body)); };
+        Func<string, bool> cast = body => Served(m => m.StartsWith("recv id=8 ") && m.Contains(body));
         Assert.True(Run(() => cast("01000000010001000C0000000100000001000200")) && Run(() => cast("01000000010001000B000000")));
         // MSG_NEW_SKILL_NTY's skill 15 takes the last slot.
         Assert.True(Run(() => GameObject.Find("UI Root/BattleCampWarSkill(Clone)/bg/LIST/3").GetComponent<UISkillItem>().keyid == 15));

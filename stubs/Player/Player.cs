@@ -127,8 +127,9 @@ public static class Player
                 break;
             case "text": // typed into the object's UIInput, as the device's keyboard does; the path is the longest prefix naming an object
                 int at = w[2].Length;
-                while ((at = w[2].LastIndexOf(' ', at - 1)) > 0 && GameObject.Find(w[2].Substring(0, at)) == null) { }
-                UIInput field = at > 0 ? GameObject.Find(w[2].Substring(0, at)).GetComponent<UIInput>() : null;
+                GameObject named = null;
+                while ((at = w[2].LastIndexOf(' ', at - 1)) > 0 && (named = GameObject.Find(w[2].Substring(0, at))) == null) { }
+                UIInput field = named != null ? named.GetComponent<UIInput>() : null;
                 if (field == null) { Debug.LogError("Player: input: no text field in " + w[2]); return; }
                 field.value = w[2].Substring(at + 1);
                 break;
