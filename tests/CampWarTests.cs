@@ -122,10 +122,12 @@ public class CampWarTests : IDisposable
         Assert.True(count("FireEvent\t4\t{\"flag\":2") > outs && count("FireEvent\t4\t{\"flag\":1") > ins);
         Func<string, float> x = line => BitConverter.ToSingle(Convert.FromHexString(line.Split("body=")[1].Split(' ')[0]), 20);
         Assert.True(Run(() => Served(m => m.StartsWith("recv id=7 ") && x(m) > -4)));
-        // The bar's second skill (12) goes out as id 8 with the hero and its target, as the hero's own AI casts (11) do.
-        InputTests.Play("1 tap UI Root/BattleCampWarSkill(Clone)/bg/LIST/1");
-        Func<string, bool> cast = body => Served(m => m.StartsWith("recv id=8 ") && m.Contains(body));
-        Assert.True(Run(() => cast("01000000010001000C0000000100000001000200")) && Run(() => cast("01000000010001000B000000")));
+        // The bar's first skill (11) goes out as id 8 with the hero and its target. The client casts again what the
+        // script's 2.6 s MSG_SKILL_STATE says the own hero cast, skill 11 too: that one is awaited, so the next is the tap's.
+        Func<int> strikes = () => { lock (server) return server.Count(m => m.StartsWith("recv id=8 ") && m.Contains("01000000010001000B0000000100000001000200")); };
+        Assert.True(Run(() => strikes() == 1));
+        InputTests.Play("1 tap UI Root/BattleCampWarSkill(Clone)/bg/LIST/0");
+        Assert.True(Run(() => strikes() == 2));
         // MSG_NEW_SKILL_NTY's skill 15 takes the last slot.
         Assert.True(Run(() => GameObject.Find("UI Root/BattleCampWarSkill(Clone)/bg/LIST/3").GetComponent<UISkillItem>().keyid == 15));
         // A typed line is sent once and shown; the emptied field sends nothing.
