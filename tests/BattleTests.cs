@@ -18,13 +18,10 @@ public class BattleTests : IDisposable
     void Start(string level, bool auto = false)
     {
         Host.Clear();
-        Host.Start(battle: level);
+        Host.Boot(level, 1001);
         Level.autobattle = auto;
-        Player.SetHero(1001);
         EventManager.RegisterEvent(EventID.SkillBegin, OnSkill);
         EventManager.RegisterEvent(EventID.BattleEND, OnEnd);
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
     }
 
     void OnSkill(ClientEvent e) { casts.Add((e.target as Role, ((Skill)e.GetObject(NameID.name)).key)); }

@@ -63,9 +63,7 @@ public class CampWarTests : IDisposable
         process.BeginOutputReadLine();
         Assert.True(SpinWait.SpinUntil(() => { lock (server) return server.Count > 0; }, 30000));
         LuaState.main?.doString("package.loaded.battlenet = nil"); // the tests' Lua outlives a boot: main.lua requires it anew
-        Host.Start();
-        Host.RunUntil(() => CyriZoApp.It != null, 10);
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Run(() => Logged("FireEvent\t3")));
         ScriptState.Instance.CallLua("ConnectBattle", "127.0.0.1", int.Parse(server[0].Split(':')[1]));
     }

@@ -45,6 +45,18 @@ public static class Host
         return persistent;
     }
 
+    /// <summary>
+    /// Starts the program and its launcher, as the updater does once it is done (the tests have no update server);
+    /// hero: the boot scene's one hero.
+    /// </summary>
+    public static void Boot(string battle = null, int hero = 0)
+    {
+        Start(battle: battle);
+        if (hero != 0) Player.SetHero(hero);
+        Assert.True(RunUntil(() => CyriZoApp.It != null, 10));
+        CyriZoApp.It.InitLuncher();
+    }
+
     // The engine's reset drops objects without OnDestroy, so the game's static lists and event handlers would
     // keep them: the objects of the test before are destroyed as a scene change does.
     public static void Clear()

@@ -27,9 +27,7 @@ public class InputTests : IDisposable
 
     static void BootToLua()
     {
-        Host.Start();
-        Host.RunUntil(() => CyriZoApp.It != null, 5);
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Host.RunUntil(() => ScriptState.Instance.GetLuaFunction("main") != null && GameObject.Find("button(Clone)") != null, 300));
     }
 
@@ -37,10 +35,7 @@ public class InputTests : IDisposable
     static Role StartBattle()
     {
         Host.Clear();
-        Host.Start(battle: "defense");
-        Player.SetHero(1001);
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot("defense", 1001);
         Assert.True(Host.RunUntil(() => Role.GetMain() != null && GameObject.Find("UI Root/UIStick(Clone)") != null
             && GameObject.Find("UI Root/normal_battle_top(Clone)") != null, 300));
         Host.RunUntil(() => false, 2);

@@ -14,9 +14,7 @@ public class LuaTests
     static void Boot()
     {
         Log.Clear();
-        Host.Start();
-        Host.RunUntil(() => CyriZoApp.It != null, 5);
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Host.RunUntil(() => Log.Exists(m => m.StartsWith("Log FireEvent\t3")), 300));
     }
 

@@ -38,9 +38,7 @@ public class NetTests : IDisposable
     // The program starts (past the update check, which has no server here); its Lua script is asked to connect.
     void Boot(int port)
     {
-        Host.Start();
-        Host.RunUntil(() => CyriZoApp.It != null, 10);
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Run(() => Logged("FireEvent\t3"), 3000)); // SCENE_LOADED reached main.lua
         ScriptState.Instance.CallLua("ConnectBattle", "127.0.0.1", port);
     }

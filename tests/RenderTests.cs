@@ -21,9 +21,7 @@ public class RenderTests
     [Fact]
     public void ShadowsFollowRolesAndLeaveWithTheirObject()
     {
-        Host.Start(battle: "defense");
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot("defense");
         GameObject shadow = null;
         Assert.True(Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900));
         Mesh mesh = shadow.GetComponent<MeshFilter>().sharedMesh;

@@ -22,10 +22,7 @@ public class SkillTests : IDisposable
 
     static void StartBattle()
     {
-        Host.Start(battle: "gold");
-        Player.SetHero(1001);
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot("gold", 1001);
         Assert.True(Host.RunUntil(() => Level.scene != null, 300));
     }
 

@@ -10,9 +10,7 @@ public class ToolsTests
     /// <summary>Starts the program to the launcher with Lua running.</summary>
     public static void BootLua()
     {
-        Host.Start();
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Host.RunUntil(() => ScriptState.Instance.GetLuaFunction("ClockerUpdate") != null, 300));
     }
 

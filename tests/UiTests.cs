@@ -11,15 +11,8 @@ public class UiTests
     // To the main scene with Lua up; the launcher is started as the ended update check starts it.
     static void Boot()
     {
-        Start();
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot();
         Assert.True(Host.RunUntil(() => Application.loadedLevelName == "0" && ScriptState.Instance.GetLuaFunction("main") != null, 300));
-    }
-
-    static void Start(string battle = null)
-    {
-        Host.Start(battle: battle);
     }
 
     static object Lua(string code, params object[] args) => ((LuaFunction)LuaState.main.doString("return function(a, b, c) " + code + " end")).call(args);
@@ -155,10 +148,7 @@ public class UiTests
         // An engine reset drops objects without OnDestroy, so earlier tests' roles and handlers stay registered.
         RoleManager.getRoleList().Clear();
         foreach (EventID id in System.Enum.GetValues(typeof(EventID))) EventManager.UnRegisterAll(id);
-        Start("defense");
-        if (hero) (LocalBattle.instance.hero_count, LocalBattle.instance.propertys[0]) = (1, 1001);
-        Assert.True(Host.RunUntil(() => CyriZoApp.It != null, 10));
-        CyriZoApp.It.InitLuncher();
+        Host.Boot("defense", hero ? 1001 : 0);
         Assert.True(Host.RunUntil(() => Object.FindObjectOfType<UIBattleSkill>() != null, 300));
         Frames(1);
     }
