@@ -73,8 +73,20 @@ public class AnimationMonitor : MonoBehaviour
 				animationEvent.functionName = "OnAnimationClipEnd";
 				animationEvent.messageOptions = SendMessageOptions.DontRequireReceiver;
 				// Events are added to the shared clip asset, so a clip used by several monitored
-				// objects collects one event per Init.
-				animationState.clip.AddEvent(animationEvent);
+				// objects gets the end event only once.
+				bool hasEndEvent = false;
+				foreach (AnimationEvent existing in animationState.clip.events)
+				{
+					if (existing.functionName == "OnAnimationClipEnd")
+					{
+						hasEndEvent = true;
+						break;
+					}
+				}
+				if (!hasEndEvent)
+				{
+					animationState.clip.AddEvent(animationEvent);
+				}
 			}
 		}
 	}
