@@ -403,6 +403,7 @@ public class BattleHp : MonoBehaviour
         m_HpsList.Clear();
         m_HpsDic.Clear();
         EventManager.UnRegisterEvent(EventID.HpChange, HPChangeCallBack);
+        EventManager.UnRegisterEvent(EventID.RoleCreate, RoleCreateCallBack);
     }
 
 }
