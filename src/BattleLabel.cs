@@ -330,6 +330,7 @@ public class BattleLabel : MonoBehaviour
 		mLabelList.Clear();
 		mFreeList.Clear();
 		EventManager.UnRegisterEvent(EventID.HpChange, HPChangeCallBack);
+		EventManager.UnRegisterEvent(EventID.BeAttack, BeAttackCallBack);
 	}
 
     public void AddLabel(Role role, int var, int reason)
