@@ -38,7 +38,14 @@ public class MSG_HeroObj
             {
                     writer.WriteInt32(HeroID);
                     writer.WriteInt32(ObjectID);
+                    writer.WriteInt32(FashionID);
                     writer.WriteInt32(CurHp); //发包加上的
+                    for (int i = 0; i < 11; ++i)
+                    {
+
+                        writer.WriteInt32((int)PropertyValues[i]);
+
+                    }
                     for (int i = 0; i < 5; ++i)
                     {
 
