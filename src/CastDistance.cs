@@ -123,7 +123,7 @@ internal class CastDistance : MonoBehaviour
 	}
 	public void SetCastDistance(float @var)
 	{
-		if (this.m_Mesh == null)
+		if (this.m_Mesh == null || this.m_Render.sharedMaterial == null)
 		{
 			return;
 		}
