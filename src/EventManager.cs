@@ -22,6 +22,8 @@ public class EventManager
     // 事件处理
     static List<LinkedList<HandlerData>> mHandleListArray;
     private static LinkedList<HandlerData> mFreeList;
+    // FireEvent 嵌套深度，非零时注销只清空节点，由 FireEvent 负责移除
+    private static int mFireDepth;
 
     static EventManager()
     {
@@ -145,8 +147,11 @@ public class EventManager
             {
                 node.Value.target = null;
                 node.Value.handler = null;
-                handleList.Remove(node);
-                mFreeList.AddLast(node);
+                if (mFireDepth == 0)
+                {
+                    handleList.Remove(node);
+                    mFreeList.AddLast(node);
+                }
                 break;
             }
             node = node.Next;
@@ -172,27 +177,35 @@ public class EventManager
                 LinkedListNode<HandlerData> current, node = handleList.First;
                 // Next is captured before the handler runs, so a handler may unregister itself
                 // during the call without breaking this loop.
-                while (null != node)
+                mFireDepth++;
+                try
                 {
-                    current = node;
-                    HandlerData handlerData = node.Value;
-                    node = node.Next;
-                    // A node with a null handler is removed here and returned to the free list.
-                    if (null == handlerData.handler)
+                    while (null != node)
                     {
-                        // 删除
-                        handleList.Remove(current);
-                        mFreeList.AddLast(current);
-                    }
-                    else
-                    {
-                        // A null target receives every event of this id; otherwise the event's
-                        // target must be the same object.
-                        if (null == handlerData.target || param.target == handlerData.target)
+                        current = node;
+                        HandlerData handlerData = node.Value;
+                        node = node.Next;
+                        // A node with a null handler is removed here and returned to the free list.
+                        if (null == handlerData.handler)
                         {
-                            handlerData.handler(param);
+                            // 删除
+                            handleList.Remove(current);
+                            mFreeList.AddLast(current);
+                        }
+                        else
+                        {
+                            // A null target receives every event of this id; otherwise the event's
+                            // target must be the same object.
+                            if (null == handlerData.target || param.target == handlerData.target)
+                            {
+                                handlerData.handler(param);
+                            }
                         }
                     }
+                }
+                finally
+                {
+                    mFireDepth--;
                 }
             }
         }

@@ -53,6 +53,16 @@ GTTools.registerClockFun(1, T3, 0) GTTools.unregisterClockFun(T3)");
         EventManager.UnRegisterEvent(EventID.CrystalCreate, one);
         EventManager.FireEvent(ClientEvent.Create(EventID.CrystalCreate, t1));
         Assert.Equal(new[] { "all 3.5 3 True", "all 0 0 False", "t1" }, got);
+        // A handler may remove one that comes after it while the event is dispatched: that one is not called.
+        EventManager.Handler drop = e => EventManager.UnRegisterEvent(EventID.CrystalCreate, one);
+        EventManager.RegisterEvent(EventID.CrystalCreate, drop);
+        EventManager.RegisterEvent(EventID.CrystalCreate, one);
+        EventManager.FireEvent(ClientEvent.Create(EventID.CrystalCreate, t1));
+        EventManager.UnRegisterEvent(EventID.CrystalCreate, drop);
+        EventManager.RegisterEvent(EventID.CrystalCreate, one);
+        EventManager.FireEvent(ClientEvent.Create(EventID.CrystalCreate, t1));
+        EventManager.UnRegisterEvent(EventID.CrystalCreate, one);
+        Assert.Equal(new[] { "all 3.5 3 True", "all 0 0 False", "t1", "t1" }, got);
     }
 
     [Fact]
