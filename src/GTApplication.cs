@@ -50,7 +50,12 @@ public class GTApplication
 
     public virtual string GetDeviceIMEI()
     {
-        // Off Android GetAndroidActivity returns null, so this call fails there.
-        return GetAndroidActivity().Call<string>("GetIMEI");
+        // Off Android GetAndroidActivity returns null, so this returns null there.
+        AndroidJavaObject activity = GetAndroidActivity();
+        if (activity == null)
+        {
+            return null;
+        }
+        return activity.Call<string>("GetIMEI");
     }
 }
