@@ -585,8 +585,8 @@ public partial class GTTools
     public static void CreateModule(int modelName, ModelHandle handle)
     {
         // Two-stage load: first the construction item prefab, then, inside its callback, the model
-        // itself. The inner callback receives the outer param, which is the loaded item GameObject
-        // after the cast below.
+        // itself. The inner callback receives the loaded item GameObject as its param, read back
+        // by the cast below.
         ModuleCreator.CreateCompleteCallback callback = delegate(GameObject item, object param)
         {
             ModuleCreator.CreateCompleteCallback callback2 = delegate (GameObject target, object paramInner)
@@ -625,7 +625,7 @@ public partial class GTTools
                 }
             };
 
-            ModuleCreator.Instance.AsyncLoad(modelName, callback2, param);
+            ModuleCreator.Instance.AsyncLoad(modelName, callback2, item);
         };
 
         string dummy;
@@ -836,7 +836,7 @@ public partial class GTTools
                 p_x = -c_b * 0.0001f;
                 break;
             case 4:
-                p_z = rectWide + c_z % rectWide;
+                p_z = rectWide - c_z % rectWide;
                 p_y = 0;
                 p_x = c_b * 0.0001f;
                 break;
