@@ -300,7 +300,7 @@ public class Level : behaviac.Agent
     public static bool ai_enable
     {
         // The counter starts at 0, and this reads true only while the counter is 0. Each
-        // assignment moves it by one, so calls must be paired to return to 0.
+        // assignment moves it by one (never below 0), so calls must be paired to return to 0.
         get { return mAiEnable == 0; }
         set {
             // Read the state before changing the counter, so a change from 0 to non-zero can be
@@ -309,11 +309,11 @@ public class Level : behaviac.Agent
 
             if (value)
             {
-                mAiEnable++;
+                mAiEnable = Math.Max(mAiEnable - 1, 0);
             }
             else
             {
-                mAiEnable--;
+                mAiEnable++;
             }
 
 
