@@ -135,6 +135,7 @@ public class LevelConfig
 
         list.Clear();
         arealist.Clear();
+        mDelayDict.Clear();
     }
 
     /// <summary>
@@ -265,7 +266,7 @@ public class LevelConfig
             // No resolver, so external entities and DTDs in the level file are not fetched.
             doc.XmlResolver = null;
             doc.LoadXml(textAsset.text);
-            Load(doc.FirstChild as XmlElement);
+            Load(doc.DocumentElement);
             // Only positive delays go into the table; every other wave reads back as 0 from
             // GetWaveDelay.
             for (int i = 0; i < list.Count; i++)

@@ -113,6 +113,26 @@ public class BattleTests : IDisposable
         Assert.Equal(top != null, top != null && UnityEngine.Object.FindObjectOfType(top) != null);
     }
 
+    // A level file may start with an XML declaration; a config loaded again keeps no wave delay of the level before.
+    [Fact]
+    public void LevelFileLoadsWithADeclarationAndReplacesTheLevelBefore()
+    {
+        string data = Host.NewFolder(), maps = System.IO.Path.Combine(data, "Resources", "text", "map");
+        System.IO.Directory.CreateDirectory(maps);
+        System.IO.File.WriteAllText(System.IO.Path.Combine(maps, "first.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n"
+            + System.IO.File.ReadAllText(System.IO.Path.Combine(Host.RepoData, "Resources", "text", "map", "defense.xml")));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(maps, "second.xml"), "<Map Scene=\"gold\"><Wave Index=\"1\"><SubWave/></Wave></Map>");
+        Host.Start(data);
+        var config = new LevelConfig();
+        config.Load("first");
+        Assert.Equal("defense", config.scene);
+        Assert.Single(config.list);
+        Assert.Equal(1f, config.GetWaveDelay(1, 0));
+        config.Load("second");
+        Assert.Equal("gold", config.scene);
+        Assert.Equal(0f, config.GetWaveDelay(1, 0));
+    }
+
     [Theory]
     [InlineData(false, 3f, 0f)]   // fan: every agent within 3 of the centre
     [InlineData(true, 10f, 0.5f)] // box: a thin box whose nearer half of the tree lies outside it
