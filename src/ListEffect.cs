@@ -8,13 +8,50 @@ using UnityEngine;
 /// </summary>
 public class ListEffect : MonoBehaviour
 {
+	private Coroutine effect;
+	// Where each animated child was dropped to; a child moved since then (by a grid's or table's
+	// reposition) is already in place and is not raised again.
+	private List<Vector3> dropped = new List<Vector3>();
+	private int droppedDistance;
+	private int tweenedCount;
+
 	public void ListVerticallyEffect(int count,int distance)
 	{
-		StartCoroutine(showVerticallyEffect(count, distance));
+		StopEffect();
+		effect = StartCoroutine(showVerticallyEffect(count, distance));
 	}
 	public void ListVerticallyEffect(int count, int distance,float duration,float waitTime)
 	{
-		StartCoroutine(showVerticallyEffect(count, distance, duration, waitTime));
+		StopEffect();
+		effect = StartCoroutine(showVerticallyEffect(count, distance, duration, waitTime));
+	}
+
+	private void StopEffect()
+	{
+		if (effect != null)
+		{
+			StopCoroutine(effect);
+			effect = null;
+		}
+		for (int i = 0; i < dropped.Count && i < transform.childCount; i++)
+		{
+			Transform t = transform.GetChild(i);
+			if (i < tweenedCount)
+			{
+				TweenPosition tp = t.gameObject.GetComponent<TweenPosition>();
+				if (tp != null && tp.enabled)
+				{
+					t.localPosition = tp.to;
+					tp.enabled = false;
+				}
+			}
+			else if (t.localPosition == dropped[i])
+			{
+				t.localPosition = new Vector3(t.localPosition.x, t.localPosition.y + droppedDistance, 0);
+			}
+		}
+		dropped.Clear();
+		tweenedCount = 0;
 	}
 
 	IEnumerator showVerticallyEffect(int count, int distance)
@@ -22,12 +59,16 @@ public class ListEffect : MonoBehaviour
 		// Animates at most count children; with fewer children all of them are used, and zero or a
 		// negative count animates none.
 		int amount = transform.childCount >= count ? count : transform.childCount;
+		dropped.Clear();
+		droppedDistance = distance;
+		tweenedCount = 0;
 		for (int i = 0; i < amount; i++)
 		{
 			Transform t = transform.GetChild(i);
 			// Every child is dropped by distance before any tween starts, so children waiting
 			// their turn sit at the offset start instead of showing in place.
 			t.localPosition = new Vector3(t.localPosition.x, t.localPosition.y - distance, 0);
+			dropped.Add(t.localPosition);
 		}
 		
 		for(int i=0;i<amount;i++)
@@ -42,6 +83,7 @@ public class ListEffect : MonoBehaviour
 				GameObject.DestroyImmediate(tween);
 			}
 			TweenPosition tp = t.gameObject.AddComponent<TweenPosition>();
+			tweenedCount = i + 1;
 			tp.from = t.localPosition;
 			tp.to = new Vector3(t.localPosition.x, t.localPosition.y+distance,0);
 			tp.duration = 0.3f;
@@ -57,10 +99,14 @@ public class ListEffect : MonoBehaviour
 	IEnumerator showVerticallyEffect(int count, int distance, float duration, float waitTime)
 	{
 		int amount = transform.childCount >= count ? count : transform.childCount;
+		dropped.Clear();
+		droppedDistance = distance;
+		tweenedCount = 0;
 		for (int i = 0; i < amount; i++)
 		{
 			Transform t = transform.GetChild(i);
 			t.localPosition = new Vector3(t.localPosition.x, t.localPosition.y - distance, 0);
+			dropped.Add(t.localPosition);
 		}
 		
 		for(int i=0;i<amount;i++)
@@ -73,6 +119,7 @@ public class ListEffect : MonoBehaviour
 				GameObject.DestroyImmediate(tween);
 			}
 			TweenPosition tp = t.gameObject.AddComponent<TweenPosition>();
+			tweenedCount = i + 1;
 			if (t.GetComponent<UIWidget>())
 			{
 				// Widgets start invisible and fade in over the same duration as the slide;

@@ -305,6 +305,21 @@ public class UiTests
         Assert.Equal("-40t -90 -140", ys());
         Frames(15);
         Assert.Equal("0t -50t -100t", ys());
+        // Started again before it is done, as a refreshed list does: the children still end in place, also where a
+        // grid has laid them out again first.
+        Lua("GTTools.BeginListEffect(a, 3, 40)", list.transform);
+        Frames(2);
+        Lua("GTTools.BeginListEffect(a, 3, 40)", list.transform);
+        Frames(15);
+        Assert.Equal("0t -50t -100t", ys());
+        var grid = list.gameObject.AddComponent<UIGrid>();
+        grid.cellHeight = 50;
+        grid.maxPerLine = 1;
+        Lua("GTTools.BeginListEffect(a, 3, 40)", grid);
+        Frames(1);
+        Lua("GTTools.BeginListEffect(a, 3, 40)", grid);
+        Frames(15);
+        Assert.Equal("0t -50t -100t", ys());
     }
 
     // The highlight steps around the ring in order, slows after 1 s and stops on the final index once 3 s have passed.
