@@ -655,7 +655,7 @@ public class Luncher : MonoBehaviour
         // are called with it.
         JsonData jd = JsonMapper.ToObject(jason);
         JsonData m_name = jd["name"];
-        JsonData m_param = jd["param"];
+        JsonData m_param = jd.Get("param");
 
         if (m_name != null)
         {
