@@ -666,10 +666,11 @@ public class PacketHandler
         {
             for (int i = 0; i < m_creat_role_temp.Count; i++)
             {
-                Level.scene.CreateHero(m_creat_role_temp[i], m_creat_role_temp[i].object_id >> 16, delegate(Role role)
+                LevelConfig.HeroItem item = m_creat_role_temp[i];
+                Level.scene.CreateHero(item, item.object_id >> 16, delegate(Role role)
                 {
-                    role.hp = m_creat_role_temp[i].heroHp;
-                    OnCreateRole(m_creat_role_temp[i], role);
+                    role.hp = item.heroHp;
+                    OnCreateRole(item, role);
                 });
             }
             m_creat_role_temp.Clear();
@@ -779,10 +780,10 @@ public class PacketHandler
                     int objid = heroobj.HeroID;
                     if (objid == 0)
                         continue;
-                    // Unlike the team-battle path, neither force nor hp is set on the item. Hp is
-                    // applied only in the creation callback.
+                    // Unlike the team-battle path, force is not set on the item.
                     LevelConfig.HeroItem hi = new LevelConfig.HeroItem();
                     hi.object_id = heroobj.ObjectID;
+                    hi.heroHp = heroobj.CurHp;
                     hi.typeid = objid;
                     float[] fPos = heroobj.Position;
                     LevelConfig.HeroItem.HeroPos nPos = new LevelConfig.HeroItem.HeroPos();
