@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
+using System.Globalization;
 namespace RALNONO
 {
     /// <summary>
@@ -194,9 +195,9 @@ namespace RALNONO
                 if (_Vector3Str != null && _Vector3Str.Length == 5)
                 {
                     Vector3 v = Vector3.zero;
-                    float.TryParse(_Vector3Str[1].Trim(), out v.x);
-                    float.TryParse(_Vector3Str[2].Trim(), out v.y);
-                    float.TryParse(_Vector3Str[3].Trim(), out v.z);
+                    float.TryParse(_Vector3Str[1].Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v.x);
+                    float.TryParse(_Vector3Str[2].Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v.y);
+                    float.TryParse(_Vector3Str[3].Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v.z);
                     return v;
                 }
             }
@@ -213,7 +214,7 @@ namespace RALNONO
                 else
                 {
                     float v = 0.0f;
-                    if (float.TryParse(values, out v))
+                    if (float.TryParse(values, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v))
                         return new GenericValue<float>(v);
                 }
             }
@@ -291,13 +292,13 @@ namespace RALNONO
             {
                 Vector3 v = (Vector3)var;
                 node.SetAttribute(key, string.Format("({0},{1},{2})",
-                    v.x.ToString(DEF_FLOAT_FORMAT),
-                    v.y.ToString(DEF_FLOAT_FORMAT),
-                    v.z.ToString(DEF_FLOAT_FORMAT)));
+                    v.x.ToString(DEF_FLOAT_FORMAT, CultureInfo.InvariantCulture),
+                    v.y.ToString(DEF_FLOAT_FORMAT, CultureInfo.InvariantCulture),
+                    v.z.ToString(DEF_FLOAT_FORMAT, CultureInfo.InvariantCulture)));
             }
             else
             {
-                node.SetAttribute(key, var.ToString());
+                node.SetAttribute(key, Convert.ToString(var, CultureInfo.InvariantCulture));
             }
         }
         #endregion
