@@ -1,6 +1,7 @@
 using Antlr4.Runtime.Misc;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 namespace RALNONO
@@ -70,7 +71,7 @@ namespace RALNONO
                 string text = context.NUMBER().GetText();
                 // The parsed literal is passed through AC.ConvertToNumber and the result cached on
                 // the parse node, so parsing happens once per node.
-                AC.ConvertToNumber(float.Parse(text), ref result);
+                AC.ConvertToNumber(float.Parse(text, CultureInfo.InvariantCulture), ref result);
 
                 context.Value = new GenericValue<float>(result);
             }
@@ -89,9 +90,9 @@ namespace RALNONO
                 {
                     // The three components are parsed once and cached on the node, as numeric
                     // literals are.
-                    result.x = float.Parse(context.NUMBER(0).GetText());
-                    result.y = float.Parse(context.NUMBER(1).GetText());
-                    result.z = float.Parse(context.NUMBER(2).GetText());
+                    result.x = float.Parse(context.NUMBER(0).GetText(), CultureInfo.InvariantCulture);
+                    result.y = float.Parse(context.NUMBER(1).GetText(), CultureInfo.InvariantCulture);
+                    result.z = float.Parse(context.NUMBER(2).GetText(), CultureInfo.InvariantCulture);
                 }
 
                 context.Value = new GenericValue<Vector3>(result);
