@@ -98,8 +98,8 @@ namespace RALNONO
         }
         /// <summary>
         /// Each If, ElseIf or Else element appends one condition (null meaning always) and at most
-        /// one action. A branch with no child actions adds a condition but no action, so later
-        /// indices in the two lists no longer match.
+        /// one action. A branch with no child actions adds a condition and a null action, so
+        /// indices in the two lists stay matched.
         /// </summary>
         public override void Load(XmlElement node)
         {
@@ -144,6 +144,10 @@ namespace RALNONO
                     mActions.Add(actions.First.Value);
                 }
                 actions.Clear();
+            }
+            else
+            {
+                mActions.Add(null);
             }
         }
     }
