@@ -195,6 +195,15 @@ namespace RALNONO
         }
 
 
+        public override void OnExit(RunStatus state)
+        {
+            if (mEffectNode != null && mEffectNode.List == CameraEffects)
+            {
+                CameraEffects.Remove(mEffectNode);
+            }
+            base.OnExit(state);
+        }
+
         public override AC Clone()
         {
             // Only configuration is copied. Runtime state such as mDatas and the list node starts
