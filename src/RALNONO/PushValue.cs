@@ -38,6 +38,7 @@ namespace RALNONO
             {
                 ConvertToNumber(z, ref v.z);
             }
+            data.SetUserData(saveto, v);
         }
         public override AC Clone()
         {
