@@ -30,6 +30,7 @@ public class ConditionTests
     [InlineData("-hp + 1", -29f)]
     [InlineData("2 - -1", 3f)]
     [InlineData("1 / 0", null)]
+    [InlineData("0 * hp + 1", 1f)]
     [InlineData("hp > 20 && pos.y == 2", 1f)]
     [InlineData("hp < 20 || pos.x != 1", 0f)]
     [InlineData("hp >= 30 && (dead ! 0)", 0f)]

@@ -183,7 +183,7 @@ namespace RALNONO
 
             // The right side must be a float, so number * vector is refused while vector * number
             // is scaled per component.
-            if (VisitResult.IsNullOrEmpty(left) || right == null || right.type != VisitResult.ValueType.Float)
+            if (left == null || left.listNode.List != null || right == null || right.type != VisitResult.ValueType.Float)
             {
                 return result;
             }
@@ -403,8 +403,7 @@ namespace RALNONO
                 case ValueType.Object:
                     return result.GetObject() == null;
                 case ValueType.Float:
-                    // A float of zero counts as empty, so a multiplication or division whose left
-                    // side is 0 returns Nil rather than the number 0.
+                    // A float of zero counts as empty.
                     return result.GetFloat() == 0;
                 case ValueType.String:
                     return false;
