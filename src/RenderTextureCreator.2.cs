@@ -48,7 +48,7 @@ public class RenderTextureCreator : MonoBehaviour
         ret.m_Camera.backgroundColor = new Color(0.11f, 0.11f, 0.11f, 0);
         ret.m_Camera.orthographic = false;
         ret.m_Camera.orthographicSize = 1;
-        ret.m_Camera.nearClipPlane = -5;
+        ret.m_Camera.nearClipPlane = 0.3f;
         ret.m_Camera.farClipPlane = 10;
         ret.m_Camera.fieldOfView = 30;
 
