@@ -205,6 +205,7 @@ public class RenderTextureCreator : MonoBehaviour
         {
             creator = owner.AddComponent<RenderTextureCreator>();
         }
+        creator.Release();
 
         // Layers run from mStartLayer to 31, Unity's last layer; with all taken, Create returns
         // null.
@@ -249,15 +250,14 @@ public class RenderTextureCreator : MonoBehaviour
                 
                 RenderTexture renderTexture;
                 int scaleFactor = 0;
-                // Takes the smaller side, despite the name.
-                int max = (width < height) ? width : height;
+                int max = (width > height) ? width : height;
                 if (max <= 512)
                 {
                     scaleFactor = 1;
                 }
                 else
                 {
-                    // Example: 600x800 gives 600/512+1 = 2, a 1024x1024 texture; anything up to
+                    // Example: 600x800 gives 800/512+1 = 2, a 1024x1024 texture; anything up to
                     // 512 gives 512x512.
                     scaleFactor = (max / 512) + 1;
                 }
@@ -291,7 +291,8 @@ public class RenderTextureCreator : MonoBehaviour
                 //设置摄像机图像的渲染范围
 
                 float percentScale = (float)width / (float)(scaleFactor * 512);
-                creator.mModelTexture.uvRect = new Rect(0f, 0f, 1, 1);
+                float percentScaleY = (float)height / (float)(scaleFactor * 512);
+                creator.mModelTexture.uvRect = new Rect((1f - percentScale) * 0.5f, (1f - percentScaleY) * 0.5f, percentScale, percentScaleY);
 
                 mRenderDict[i] = creator;
 

@@ -63,6 +63,9 @@ function Drop(c) c:Release() end");
         Assert.Equal((26, 512), (second.RenderCamera.gameObject.layer, second.RenderCamera.targetTexture.width));
         ScriptState.Instance.CallLua("Drop", first);
         Assert.Equal(25, Preview(50, 50).RenderCamera.gameObject.layer);
+        // The texture covers the longer side, and the widget shows its middle, a texel a pixel, so the model keeps its shape.
+        RenderTextureCreator tall = Preview(400, 800);
+        Assert.Equal((1024, new Rect(0.3046875f, 0.109375f, 0.390625f, 0.78125f)), (tall.RenderCamera.targetTexture.width, tall.ModelTexture.uvRect));
     }
 
     [Fact]
