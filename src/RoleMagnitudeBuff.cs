@@ -117,8 +117,8 @@ public class RoleMagnitudeBuff
         if (buff != null)
         {
             buff.Clear();
-            // The shared Default instance is cleared but never pooled.
-            if (buff != mDefault && buff.listnode.List != mFreeBuffs)
+            // The shared Default and DefaultInvert instances are cleared but never pooled.
+            if (buff != mDefault && buff != mDefaultInvert && buff.listnode.List != mFreeBuffs)
             {
                 if (buff.listnode.List != null)
                     buff.listnode.List.Remove(buff.listnode);
