@@ -255,8 +255,7 @@ public class RoleManager
     }
 
     /// <summary>
-    /// When no entry matches, the returned value is the last list entry, not the -100 placeholder;
-    /// the placeholder is returned only for an empty list.
+    /// When no entry matches, the -100 placeholder is returned.
     /// </summary>
     public static HeroProperty getHeroProperty(int typeid)
     {
@@ -265,10 +264,9 @@ public class RoleManager
         hero.attRoleHPTotal = 0;
         for (int i = 0; i < heroPropertyList.size; i++)
         {
-            hero = heroPropertyList[i];
-            if (hero.typeid == typeid)
+            if (heroPropertyList[i].typeid == typeid)
             {
-                return hero;
+                return heroPropertyList[i];
             }
         }
         return hero;
