@@ -846,7 +846,7 @@ public class SkillSetSource
         SkillSetSource skillsetsource = null;
         StringValuePair svp = StringValuePair.Get(short_name);
         if (!mSkillSetSourceDict.TryGetValue(svp.Value, out skillsetsource)) return false;
-        if (skillsetsource.mSkillSet != null)
+        if (skillsetsource != null && skillsetsource.mSkillSet != null)
         {
             skillsetsource.mSkillSet.Clear();
             skillsetsource.mSkillSet = null;
