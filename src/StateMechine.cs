@@ -7,6 +7,7 @@ using UnityEngine;
 public class StateMechine<T> where T:class,new ()
 {
 	private Dictionary<int, IState> mStates = new Dictionary<int, IState> ();
+	private bool mHasState;
 	public T Owner { get; private set; }
 	public int StateID { get; private set; }
 	public int CurrStateID { get; private set; }
@@ -21,10 +22,11 @@ public class StateMechine<T> where T:class,new ()
 	{
 		// Asking for the current state again is ignored, so Exit and Enter never run for a repeat
 		// request.
-		if (StateID == newStateID)
+		if (mHasState && StateID == newStateID)
 		{
 			return;
 		}
+		mHasState = true;
 		StateID = newStateID;
 
 		PrevStateID = CurrStateID;
