@@ -18,11 +18,11 @@ public class TaskDownApk{
 			CyriZoApp.It.SetDownTable();
 			yield break;
 		}
-		float remoteVersion = float.Parse(System.Text.Encoding.Default.GetString(www.bytes));
-		float localVerion = float.Parse(Application.version);
-		Debug.Log(remoteVersion.ToString()+" "+localVerion.ToString());
+		string remoteVersion = System.Text.Encoding.Default.GetString(www.bytes).Trim();
+		string localVerion = Application.version.Trim();
+		Debug.Log(remoteVersion+" "+localVerion);
 		String path=VeldaVel.AutoUpdate.UpdateCfg.It.GetTargetPath()+"mochong.apk";
-		if(remoteVersion > localVerion){
+		if(CompareVersion(remoteVersion, localVerion) > 0){
 			//version newer 
 			WWW wwwDown=new WWW(VeldaVel.AutoUpdate.UpdateCfg.It.updateRoot + apkFile+"mochong.apk");
 			CyriZoApp.It.wwwDone = wwwDown;
@@ -45,5 +45,17 @@ public class TaskDownApk{
 			File.Delete(path);
 			CyriZoApp.It.SetDownTable();
 		}
+	}
+
+	private static int CompareVersion(string a, string b){
+		string[] pa = a.Split('.');
+		string[] pb = b.Split('.');
+		int n = Math.Max(pa.Length, pb.Length);
+		for(int i = 0; i < n; i++){
+			int x = i < pa.Length ? int.Parse(pa[i].Trim()) : 0;
+			int y = i < pb.Length ? int.Parse(pb[i].Trim()) : 0;
+			if(x != y) return x.CompareTo(y);
+		}
+		return 0;
 	}
 }

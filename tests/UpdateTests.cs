@@ -103,7 +103,7 @@ public class UpdateTests : IDisposable
     [Theory]
     [InlineData("9.0", "10.0", true)]
     [InlineData("1.0", "1.0", false)]
-    [InlineData("1.5", "1.25", false)]
+    [InlineData("1.5", "1.25", true)]
     public void ApkCheckInstallsOnlyANewerVersionElsePatches(string local, string remote, bool install)
     {
         files["apk/version.ini"] = Bytes(remote);
