@@ -348,6 +348,10 @@ public class TweenerData
 
 		data.mStarted = false;
 		data.mFactor = 0f;
+		data.delay = 0;
+		data.ignoreTimeScale = true;
+		data.mDuration = 0;
+		data.mAmountPerDelta = 1000f;
         
 		data.id = WidgetProxy.GenerateID();
 		// The proxy's id is captured so Update can tell when the proxy object has been reused by
