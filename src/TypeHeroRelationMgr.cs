@@ -65,9 +65,13 @@ public class TypeHeroRelationMgr : TableManager<int, TypeHeroRelation>
 		{
 			foreach (var item in all)
 			{
-				// target_id is stored as text, so each row is parsed here; one non-numeric value
-				// throws, ends the whole scan and leaves null even if a later row would match.
-				var value = Convert.ToInt32(item.target_id);
+				// target_id is stored as text, so each row is parsed here; rows whose value is
+				// not numeric are skipped and the scan goes on.
+				int value;
+				if (!int.TryParse(item.target_id, out value))
+				{
+					continue;
+				}
 				if(item.hero_id == hero_id && item.relation_type == relation_type && value == target_id)
 				{
 					ret = item;
