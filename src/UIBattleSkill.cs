@@ -670,11 +670,14 @@ public class UIBattleSkill : MonoBehaviour
     /// </summary>
     void checkSkillAvailable()
     {
+        int cnt = 0;
         for (int i = 0; i < 4; i++)
         {
-            if (currentRandomSkill[i] != null && currentRandomSkill[i].skillStatus < 2)
+            if (currentRandomSkill[i] == null)
+                continue;
+            var t = skillList.Find((cnt++).ToString());
+            if (currentRandomSkill[i].skillStatus < 2)
             {
-                var t = skillList.Find(i.ToString());
                 if (currentRandomSkill[i].skill.powerpoint > curpowerpoint)
                 {
                     t.Find("Head").GetComponent<UITexture>().color = Color.black;
