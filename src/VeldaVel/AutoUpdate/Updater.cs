@@ -232,6 +232,7 @@ namespace VeldaVel.AutoUpdate
 
             Prepare();
 
+            bIsCancel = false;
             _nPatchNum = 0;
             _nTotalPatchSize = 0;
             _nPatchDownloaded = 0;
@@ -1077,15 +1078,14 @@ namespace VeldaVel.AutoUpdate
                         string filePath = Path.GetDirectoryName(fileName);
                         Directory.CreateDirectory(filePath);
 
-                        //将Zip源文件的内容写到目标文件中  
-                        BinaryWriter bw = new BinaryWriter(File.Open(fileName, FileMode.Create));
-
-                        // Cancel is checked once per entry, after its target file has been opened.
+                        // Cancel is checked once per entry, before its target file is opened.
                         if (IsAborting()) // cancel unzip
                         {
-                            bw.Close();
                             break;
                         }
+
+                        //将Zip源文件的内容写到目标文件中  
+                        BinaryWriter bw = new BinaryWriter(File.Open(fileName, FileMode.Create));
 
                         //读取压缩文件的内容  
                         int nSize = 4096;
