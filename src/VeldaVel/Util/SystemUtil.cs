@@ -80,12 +80,15 @@ namespace VeldaVel.Util
 			MemoryStream ms = new MemoryStream(compressedData);
 			Stream s = new GZipInputStream(ms);
 			byte[] bytes = new byte[4096];
+			Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
+			char[] chars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(bytes.Length)];
 			while (true)
 			{
 				int bytesRead = s.Read(bytes,0,bytes.Length);
 				
 				if (bytesRead <=0) break;
-				sb.Append(System.Text.Encoding.UTF8.GetString(bytes , 0, bytesRead));    
+				int charCount = decoder.GetChars(bytes, 0, bytesRead, chars, 0);
+				sb.Append(chars, 0, charCount);
 			}
 			
 			s.Flush();
