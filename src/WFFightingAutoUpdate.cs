@@ -57,8 +57,8 @@ public class WFFightingAutoUpdate : MonoBehaviour
         }
         else if (_state == eState.eState_Updating)
         {
-            // Called every frame in this state; Updater.StartUpdate ignores the call unless its
-            // state is Ready, Failed or UpdateOver.
+            // Called every frame in this state; a failed update is started again, a finished one
+            // is not, and Updater.StartUpdate ignores the call while one runs.
             CheckStartUpdate(); // 确保更新对象不为空，则执行更新操作
 
             if (CanStartLoadData())
@@ -134,7 +134,7 @@ public class WFFightingAutoUpdate : MonoBehaviour
     void CheckStartUpdate()
     {
         // Updater.It is set only in the updater's Start, so early frames wait here.
-        if (Updater.It == null) {
+        if (Updater.It == null || Updater.It.IsUpdateOver()) {
             return;
         }
 
