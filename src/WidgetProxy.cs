@@ -70,7 +70,7 @@ public class WidgetProxy
     /// </summary>
     public static int GenerateID()
     {
-        while (mIDSeed == 0) mIDSeed++;
+        do mIDSeed++; while (mIDSeed == 0);
         return mIDSeed;
     }
 
@@ -134,8 +134,10 @@ public class WidgetProxy
         proxy.id = UnValidateID;
         proxy.mChanged = 0;
         proxy.geometry.Clear();
-        proxy.mWidth = 0;
-        proxy.mHeight = 0;
+        proxy.mWidth = 100;
+        proxy.mHeight = 100;
+        proxy.mColor = Color.white;
+        proxy.mPivot = UIWidget.Pivot.Center;
         proxy.mWidgetClass = null;
         for (int i = 0; i < proxy.mParams.Length; i++)
             proxy.mParams[i] = null;
