@@ -80,7 +80,7 @@ public class WaveSetConfig
 
     static string S(Vector3 v)
     {
-        return string.Format("({0},{1},{2})", v.x, v.y, v.z);
+        return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0},{1},{2})", v.x, v.y, v.z);
     }
 
     public static WaveSetConfig Load(XmlElement node)
@@ -140,7 +140,7 @@ public class WaveSetConfig
         {
             XmlElement s = doc.CreateElement("SubWave");
             s.SetAttribute("Index", sub.Index.ToString());
-            s.SetAttribute("Delay", sub.Delay.ToString());
+            s.SetAttribute("Delay", sub.Delay.ToString(System.Globalization.CultureInfo.InvariantCulture));
             foreach (WaveConfig.RoleItem item in sub.roles)
             {
                 XmlElement r = doc.CreateElement("Role");
