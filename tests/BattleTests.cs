@@ -1,4 +1,4 @@
-// Battle levels (issue 8): the levels in data/ (map XML, role rows, skills, BattleResult.lua) run from the start,
+// Battle levels: the levels in data/ (map XML, role rows, skills, BattleResult.lua) run from the start,
 // the level trees, the level-end rules, KD-tree queries and way points.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Camp-war battle (issue 17): the battle server's stand-in plays data/campwar-battle.txt to the client that
+// Camp-war battle: the battle server's stand-in plays data/campwar-battle.txt to the client that
 // entered the room; main.lua starts the camp-war level on the answer and PacketHandler shows the battle. It rests on
 // two mends: the answer's floats reach Lua's JSON (PacketHandler) and a sent position is kept (Level.CreateHero).
 using System;
@@ -102,7 +102,7 @@ public class CampWarTests : IDisposable
         Assert.Equal(new Vector3(-8, 0, 0), Find(65537).cachedTransform.localPosition);
     }
 
-    // Issue 23: the player's own drag, skill tap and chat line reach the game and the server.
+    // The player's own drag, skill tap and chat line reach the game and the server.
     [Fact]
     public void OwnMovesCastsAndChatReachTheServer()
     {

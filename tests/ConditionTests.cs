@@ -1,4 +1,4 @@
-// The Conditions language (issue 12): what the grammar parses and what ConditionsVisitor makes of it.
+// The Conditions language: what the grammar parses and what ConditionsVisitor makes of it.
 using Antlr4.Runtime;
 using RALNONO;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// The device's input (issue 16): the start's --input events (taps, touches, keys, app pause/resume) reach the game's
+// The device's input: the start's --input events (taps, touches, keys, app pause/resume) reach the game's
 // handlers; the Localization and RandomName texts in data/.
 using System;
 using System.Collections.Generic;
@@ -72,7 +72,7 @@ public class InputTests : IDisposable
         Assert.Equal("自动", label.text);
     }
 
-    // Issue 22: the pause panel stops the level until continue gives back its speed; back ends the battle.
+    // The pause panel stops the level until continue gives back its speed; back ends the battle.
     [Fact]
     public void PauseButtonStopsTheLevelUntilContinueAndBackEndsTheBattle()
     {

@@ -1,4 +1,4 @@
-// Skills (issue 12): skill XML from data/ run from the start (a battle's CC_LevelInit, a role's Execute),
+// Skills: skill XML from data/ run from the start (a battle's CC_LevelInit, a role's Execute),
 // the action lifecycle, buffs, the guide of a battle, target choice and the area selectors.
 using System;
 using System.Collections.Generic;
