@@ -620,8 +620,7 @@ public class Lua_GTTools : LuaObject
             int modelName;
             checkType(l, 1, out modelName);
             GTTools.ModelHandle handle;
-            // handle is read through the delegate checker although ModelHandle is an enum. A plain
-            // number passed from Lua may fail here.
+            // handle is a Lua function, read through the delegate checker.
             LuaDelegation.checkDelegate(l, 2, out handle);
             GTTools.CreateModule(modelName, handle);
             pushValue(l, true);
