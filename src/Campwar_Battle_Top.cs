@@ -23,7 +23,7 @@ public class Campwar_Battle_Top : MonoBehaviour {
 
     private UILabel chat_label;
 
-    bool flag;
+    bool alive;
     private float m_chat_time;
     private bool m_chat_flag;
 
@@ -50,9 +50,9 @@ public class Campwar_Battle_Top : MonoBehaviour {
     // Use this for initialization
     void Start()
     {
-        // flag stays true until OnDestroy. ShowTime checks it, so a tick after that only
+        // alive stays true until OnDestroy. ShowTime checks it, so a tick after that only
         // unregisters and never writes labels.
-        flag = true;
+        alive = true;
         progress = transform.Find("offset/top/crystal/progress").GetComponent<UIProgressBar>();
         time_label = transform.Find("offset/top/crystal/progress/Label").GetComponent<UILabel>();
         count_label = transform.Find("offset/top/crystal/count").GetComponent<UILabel>();
@@ -185,7 +185,7 @@ public class Campwar_Battle_Top : MonoBehaviour {
     {
         --carry_time;
 
-        if (flag)
+        if (alive)
         {
             if (carry_time >= 0)
             {
@@ -255,11 +255,11 @@ public class Campwar_Battle_Top : MonoBehaviour {
     }
 
     /// <summary>
-    /// Clearing flag makes any later ShowTime call only unregister.
+    /// Clearing alive makes any later ShowTime call only unregister.
     /// </summary>
     void OnDestroy()
     {
-        flag = false;
+        alive = false;
         GTTools.unregisterClockFun(new NoneParamCallBack(ShowTime));
     }
 }

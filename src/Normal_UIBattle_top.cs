@@ -29,7 +29,7 @@ public class Normal_UIBattle_top : MonoBehaviour {
     GameObject kill_gameobject; // 时间挑战击杀数ui
 	GameObject collect_gameobject;// 资源收集
 	GameObject progress_gameobject;// 飞升副本进度提示
-	bool flag;
+	bool alive;
 
     bool isfirstshwomessage = true;//是否显示提示，如果不是第一次弹框，是1倍速，或最高倍时弹出，每次提示，速度恢复1倍
 	public bool btnvisible
@@ -76,8 +76,8 @@ public class Normal_UIBattle_top : MonoBehaviour {
 	private void timer()
 	{
 		time++;
-		// flag is false after OnDestroy, so a late tick never writes to a destroyed label.
-		if (flag)
+		// alive is false after OnDestroy, so a late tick never writes to a destroyed label.
+		if (alive)
 		{
 			time_label.text = GTTools.TimeToString(time);
 		}
@@ -138,7 +138,7 @@ public class Normal_UIBattle_top : MonoBehaviour {
 	
 	void Start () 
 	{
-        flag = true;
+        alive = true;
 
         auto_gameobject = transform.Find("offset/buttons/auto").gameObject;
         speed_gameobject = transform.Find("offset/buttons/3").gameObject;
@@ -307,7 +307,7 @@ public class Normal_UIBattle_top : MonoBehaviour {
 		// Clears the pause flag set by the pause button so the next battle does not begin already
 		// ended.
 		BattleLabel.isEnd = false;
-		flag = false;
+		alive = false;
 		EventManager.UnRegisterEvent(EventID.RoleDie, onBossDie);
 		EventManager.UnRegisterEvent(EventID.HpChange, onBossHpChange);
 
