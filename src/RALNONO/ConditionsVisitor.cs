@@ -805,21 +805,21 @@ namespace RALNONO
                     }
                 case "SetCreatSkill":
                     {
-                        var camp = 0;
+                        var typeId = 0;
                         var skillType = 1;
-                        var octType = 2;
-                        var campValue = Visit(context.expression(camp));
-                        var campvalue = (int)campValue.GetFloat();
+                        var pos = 2;
+                        var typeIdValue = Visit(context.expression(typeId));
+                        var typeidvalue = (int)typeIdValue.GetFloat();
                         var skilltypeValue = Visit(context.expression(skillType));
-                        // Script skill types start at 1 and map onto KeyMap values from 13; for
-                        // example 1 becomes 13 and 2 becomes 14.
-                        var skilltypevalue = (int)skilltypeValue.GetFloat() - 1 + 13;
-                        var oct = Visit(context.expression(octType));
-                        var octValue = (int)oct.GetFloat();
-                        VisitResult.Release(campValue);
+                        // Script skill types start at 1 and map onto KeyMap from CC_Skill_1; for
+                        // example 1 becomes CC_Skill_1 and 2 becomes CC_Skill_2.
+                        var skilltypevalue = (int)skilltypeValue.GetFloat() - 1 + (int)KeyMap.CC_Skill_1;
+                        var posValue = Visit(context.expression(pos));
+                        var posvalue = (int)posValue.GetFloat();
+                        VisitResult.Release(typeIdValue);
                         VisitResult.Release(skilltypeValue);
-                        VisitResult.Release(oct);
-                        var strid = UIBattleSkill.Intance.ZdgCreatSkill(campvalue, (KeyMap)skilltypevalue, octValue);
+                        VisitResult.Release(posValue);
+                        var strid = UIBattleSkill.Intance.ZdgCreatSkill(typeidvalue, (KeyMap)skilltypevalue, posvalue);
                         result.SetValue(strid);
                         break;
                     }
