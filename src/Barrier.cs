@@ -65,18 +65,18 @@ public class Barrier : MonoBehaviour
 		{
 			this.width = Barrier.UnitWidth;
 		}
-		int num = (int)(this.width / Barrier.UnitWidth);
-		int num2;
+		int wholeUnits = (int)(this.width / Barrier.UnitWidth);
+		int extraUnit;
 		if (this.width % Barrier.UnitWidth == 0f)
 		{
-			num2 = 0;
+			extraUnit = 0;
 		}
 		else
 		{
-			num2 = 1;
+			extraUnit = 1;
 		}
-		int num3 = num + num2;
-		this.m_size.x = (float)num3 * Barrier.UnitWidth;
+		int segmentCount = wholeUnits + extraUnit;
+		this.m_size.x = (float)segmentCount * Barrier.UnitWidth;
 		this.m_size.y = 3f;
 		this.m_size.z = 1.5f;
 		this.bodyTransform = this.cachedTransform.Find("body");
@@ -94,20 +94,20 @@ public class Barrier : MonoBehaviour
 		this.bodyTransform.localPosition = Barrier.bodyOffset;
 		this.bodyTransform.localScale = Vector3.one;
 		this.bodyTransform.localEulerAngles = Vector3.zero;
-		GameObject gameObject2 = ResourcesLoader.Load<GameObject>(Barrier.BarrierPath, false);
-		if (gameObject2 != null)
+		GameObject segmentPrefab = ResourcesLoader.Load<GameObject>(Barrier.BarrierPath, false);
+		if (segmentPrefab != null)
 		{
-			float num4 = (float)num3 * 0.5f;
-			for (int i = 0; i < num3; i++)
+			float halfCount = (float)segmentCount * 0.5f;
+			for (int i = 0; i < segmentCount; i++)
 			{
-				GameObject gameObject3 = UnityEngine.Object.Instantiate<GameObject>(gameObject2);
-				Transform transform = gameObject3.transform;
+				GameObject segment = UnityEngine.Object.Instantiate<GameObject>(segmentPrefab);
+				Transform transform = segment.transform;
 				// Segments are centred on the body: with 3 segments the x positions are -7, 0 and
 				// 7.
-				Vector3 localPosition = Vector3.right * ((float)i - num4 + 0.5f) * Barrier.UnitWidth;
+				Vector3 localPosition = Vector3.right * ((float)i - halfCount + 0.5f) * Barrier.UnitWidth;
 				localPosition.z = this.m_size.z * 0.5f;
 				transform.localPosition = localPosition;
-				gameObject3.transform.SetParent(this.bodyTransform, false);
+				segment.transform.SetParent(this.bodyTransform, false);
 			}
 			// Segments take the barrier's layer, which Start sets to 11.
 			NGUITools.SetLayer(this.bodyTransform.gameObject, base.gameObject.layer);
