@@ -35,7 +35,7 @@ public class Barrier : MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		base.gameObject.layer = 11;
+		base.gameObject.layer = (int)Layer.Barrier;
 		this.cachedTransform = base.transform;
 		this.Build();
 	}
@@ -109,7 +109,7 @@ public class Barrier : MonoBehaviour
 				transform.localPosition = localPosition;
 				segment.transform.SetParent(this.bodyTransform, false);
 			}
-			// Segments take the barrier's layer, which Start sets to 11.
+			// Segments take the barrier's layer, which Start sets to Layer.Barrier.
 			NGUITools.SetLayer(this.bodyTransform.gameObject, base.gameObject.layer);
 		}
 	}

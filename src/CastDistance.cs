@@ -91,7 +91,7 @@ internal class CastDistance : MonoBehaviour
 			CastDistance.mInstance = null;
 		}
 		CastDistance.mInstance = this;
-		base.gameObject.layer = 9;
+		base.gameObject.layer = (int)Layer.Scene;
 		this.m_Mesh = base.gameObject.AddComponent<MeshFilter>();
 		this.m_Mesh.sharedMesh = new Mesh();
 		this.m_Mesh.sharedMesh.MarkDynamic();

@@ -160,7 +160,7 @@ class CharacterFashion
             if (bodyObj != null)
             {
                 bodyObj = Object.Instantiate(bodyObj) as GameObject;
-                bodyObj.layer = 10;
+                bodyObj.layer = (int)Layer.Role;
             }
         }
 

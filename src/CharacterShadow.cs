@@ -70,7 +70,7 @@ internal class CharacterShadow : MonoBehaviour
             if (null == mInstance)
             {
                 GameObject shadow = new GameObject("CharacterShadow");
-                shadow.layer = 9;
+                shadow.layer = (int)Layer.Scene;
                 mInstance = shadow.AddComponent<CharacterShadow>();
                 mInstance.m_Mesh = shadow.AddComponent<MeshFilter>();
                 mInstance.m_Mesh.sharedMesh = new Mesh();

@@ -78,9 +78,8 @@ public class LableEffect : MonoBehaviour
             alpha.from = 1.0f;
             alpha.to = 0.0f;
             alpha.duration = showtime;
-            // Layer 5 is Unity's built-in UI layer, so the floating label renders with the
-            // interface camera.
-            ShowTextTop.layer=5;
+            // The UI layer, so the floating label renders with the interface camera.
+            ShowTextTop.layer=(int)Layer.UI;
         }
     }
 

@@ -391,9 +391,9 @@ public class LevelConfig
                         trans.parent = RoleData.ModelsPool;
 
                         model.model = trans.gameObject;
-                        model.radius = paras[1];
-                        model.height = paras[2];
-                        model.scale = paras[3];
+                        model.radius = paras[(int)Role.ModelParaType.raidus];
+                        model.height = paras[(int)Role.ModelParaType.height];
+                        model.scale = paras[(int)Role.ModelParaType.scale];
                     }
                 });
                 RoleData.ModelTemplates[typeID] = model;

@@ -101,13 +101,13 @@ namespace RALNONO
                     }
                     model.SetParent(modelHolder, false);
                     model.localEulerAngles = new Vector3(0, 180, 0);
-                    // paras[3] is taken as the model's scale factor, multiplied by 160 for UI
+                    // The scale slot is taken as the model's scale factor, multiplied by 160 for UI
                     // space and pushed back by four times that.
-                    float scale = paras[3];
+                    float scale = paras[(int)Role.ModelParaType.scale];
                     scale *= 160;
                     model.localPosition = Vector3.back * scale * 4;
                     model.localScale = new Vector3(scale, scale, scale);
-                    NGUITools.SetLayer(model.gameObject, 12);
+                    NGUITools.SetLayer(model.gameObject, (int)Layer.Guide);
                     AnimationEvents ae = AnimationEvents.Get(model.gameObject);
                     // A null motion keeps an animation that is already playing; an empty motion
                     // falls back to idle.
