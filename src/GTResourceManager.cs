@@ -75,7 +75,7 @@ public class GTResourceManager: GTResourceManagerBase
 
         LoadTask task = new LoadTask();
         task.paths = paths;
-        task.onComplete = (LoadCompleteCallback)onComplete;
+        task.onComplete = onComplete;
         task.param = param;
         task.instantiate = instantiate;
 

@@ -86,7 +86,7 @@ public class KDTree
 
         // A binary tree with n leaves has at most 2n-1 nodes.
         resizeTree(agent_size * 2 - 1);
-        buildAgentTreeRecursive(0, (int)agent_size, 0);
+        buildAgentTreeRecursive(0, agent_size, 0);
     }
 
     /// <summary>
@@ -160,8 +160,8 @@ public class KDTree
 
             float coordValue = 0.5f * (node2.maxCoord[coord] + node2.minCoord[coord]);
 
-            int i = (int)begin;
-            int j = (int)end;
+            int i = begin;
+            int j = end;
             // Hoare-style partition: agents below the midpoint end up before i, the rest at or
             // after it.
             while (i < j)
@@ -198,10 +198,10 @@ public class KDTree
             nodeData.left = node + 1;
             // Left subtree of leftSize agents takes at most 2*leftSize-1 nodes after node, so the
             // right child starts at node + 2*leftSize.
-            nodeData.right = (int)(node + 2 * leftSize);
+            nodeData.right = node + 2 * leftSize;
             
-            buildAgentTreeRecursive(begin, (int)i, nodeData.left);
-            buildAgentTreeRecursive((int)i, end, nodeData.right);
+            buildAgentTreeRecursive(begin, i, nodeData.left);
+            buildAgentTreeRecursive(i, end, nodeData.right);
 
         }
     }

@@ -84,7 +84,7 @@ public class LocalBattle : MonoBehaviour {
 				int num = i * UNIT_LENGTH;
 				JsonData hero = new JsonData ();
 				hero ["HeroID"] = propertys [num++];
-				hero ["Level"] = (int)(1);
+				hero ["Level"] = 1;
                 hero["WakeLevel"] = 0;
 
 				JsonData jd = new JsonData ();

@@ -31,7 +31,7 @@ public partial class PacketWriter
         if( arrData.Length != BUFFER_MAX )
             return;
 
-        m_WriterBuffer = arrData as byte[];
+        m_WriterBuffer = arrData;
     }
 
     /// <summary>

@@ -9,7 +9,7 @@ public class ResourcesLoader
     /// </summary>
     public static Object Load(string path, bool Clone = false)
     {
-        var asset = (Object)Resources.Load(path);
+        var asset = Resources.Load(path);
         if (asset == null)
         {
             GTDebug.LogError("can't load res:" + path);

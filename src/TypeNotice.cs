@@ -48,8 +48,7 @@ public class TypeNoticeMgr : TableManager<int, TypeNotice>
     /// </summary>
     public TypeNotice GetItemAt(int id)
     {
-        var data = this.GetItem(id);
-        return (TypeNotice)data;
+        return this.GetItem(id);
     }
 
     public TypeNotice[] GetItems()

@@ -60,12 +60,10 @@ public class TypePetMgr : TableManager<int, TypePet>
     public override string TablePath() { return TableUtil.GetPathFromName("type_pet"); }
 
     /// <summary>
-    /// Lookup by pet id. The cast is redundant, and the result for an unknown id is whatever
-    /// GetItem returns.
+    /// Lookup by pet id; the result for an unknown id is whatever GetItem returns.
     /// </summary>
     public TypePet GetItemAt(int id)
     {
-        var data = this.GetItem(id);
-        return (TypePet)data;
+        return this.GetItem(id);
     }
 }

@@ -49,7 +49,6 @@ public class TypePropertyTypeMgr : TableManager<int, TypePropertyType>
     /// </summary>
     public TypePropertyType GetItemAt(int id)
     {
-        var data = this.GetItem(id);
-        return (TypePropertyType)data;
+        return this.GetItem(id);
     }
 }

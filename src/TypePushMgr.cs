@@ -47,8 +47,7 @@ public class TypePushMgr : TableManager<int, TypePush>
     /// </summary>
     public TypePush GetItemAt(int id)
     {
-        var data = this.GetItem(id);
-        return (TypePush)data;
+        return this.GetItem(id);
     }
 
     /// <summary>

@@ -47,7 +47,6 @@ public class TypeQualityMgr : TableManager<int, TypeQuality>
     /// </summary>
     public TypeQuality GetItemAt(int quality)
     {
-        var data = this.GetItem(quality);
-        return (TypeQuality) data;
+        return this.GetItem(quality);
     }
 }

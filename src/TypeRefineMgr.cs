@@ -51,7 +51,6 @@ public class TypeRefineMgr : TableManager<int, TypeRefine>
     /// </summary>
     public TypeRefine GetItemAt(int quality)
     {
-        var data = this.GetItem(quality);
-        return (TypeRefine) data;
+        return this.GetItem(quality);
     }
 }

@@ -51,7 +51,6 @@ public class TypeRelationMgr : TableManager<int, TypeRelation>
     /// </summary>
     public TypeRelation GetItemAt(int id)
     {
-        var data = this.GetItem(id);
-        return (TypeRelation)data;
+        return this.GetItem(id);
     }
 }

@@ -89,7 +89,6 @@ public class TypeResetCostMgr : TableManager<int, TypeResetCost>
     /// </summary>
     public TypeResetCost GetItemAt(int times)
     {
-        var data = this.GetItem(times);
-        return (TypeResetCost)data;
+        return this.GetItem(times);
     }
 }

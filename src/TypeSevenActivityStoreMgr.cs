@@ -53,7 +53,6 @@ public class TypeSevenActivityStoreMgr : TableManager<int, TypeSevenActivityStor
     /// </summary>
     public TypeSevenActivityStore GetItemAt(int day)
     {
-        var data = this.GetItem(day);
-        return (TypeSevenActivityStore)data;
+        return this.GetItem(day);
     }
 }

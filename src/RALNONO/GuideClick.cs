@@ -91,7 +91,7 @@ namespace RALNONO
                 {
                     // Old models are cleared before the null check, so a failed load still empties
                     // the holder.
-                    for (int i = (int)modelHolder.childCount - 1; i >= 0; i--)
+                    for (int i = modelHolder.childCount - 1; i >= 0; i--)
                     {
                         Destroy(modelHolder.GetChild(i).gameObject);
                     }

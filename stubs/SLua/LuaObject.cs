@@ -395,7 +395,7 @@ return S
                 if (t.IsArray)
                 {
                     var et = t.GetElementType();
-                    int n = (int)L.RawLen(p);
+                    int n = L.RawLen(p);
                     var a = Array.CreateInstance(et, n);
                     for (int i = 0; i < n; i++)
                     {

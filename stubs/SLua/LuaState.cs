@@ -201,7 +201,7 @@ namespace SLua
             var L = state?.alive();
             if (L == null) return 0;
             push(L);
-            int n = (int)L.RawLen(-1);
+            int n = L.RawLen(-1);
             L.Pop(1);
             return n;
         }

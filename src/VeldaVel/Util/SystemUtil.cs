@@ -26,7 +26,7 @@ namespace VeldaVel.Util
                 Type[] ts = asm.GetExportedTypes();
                 for (int i = 0; i < ts.Length; i++)
                 {
-                    t = ts[i] as Type;
+                    t = ts[i];
                     if (typeof(T).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract) {
                         list.Add(t);
                     }
@@ -57,7 +57,7 @@ namespace VeldaVel.Util
 			s.Write(uncompressedData, 0, uncompressedData.Length);
 			s.Close();
 			
-			byte[] compressedData = (byte[])ms.ToArray();
+			byte[] compressedData = ms.ToArray();
 			
 			ms.Flush();
 			ms.Close();
