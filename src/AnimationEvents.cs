@@ -81,7 +81,7 @@ public class AnimationEvents : MonoBehaviour
 		EventManager.FireEvent(ClientEvent.Create(EventID.AnimationEnd, this).Set(NameID.name, clipName));
 	}
 	/// <summary>
-	/// Returns true if at least one animation has the clip; the Play result in flag is not used.
+	/// Returns true if at least one animation has the clip.
 	/// </summary>
 	protected bool Execute(AnimationEvents.AnimateConfig config)
 	{
@@ -89,22 +89,21 @@ public class AnimationEvents : MonoBehaviour
 		{
 			return false;
 		}
-		int num = 0;
+		int withClip = 0;
 		// "die" stops every layer, so looping idle or run clips on layer 1 are cut off as well;
 		// other clips only stop their own layer.
 		PlayMode mode = (config.animation != "die") ? PlayMode.StopSameLayer : PlayMode.StopAll;
 		for (int i = 0; i < this.mAnimations.Length; i++)
 		{
-			bool flag = false;
 			Animation animation = this.mAnimations[i];
 			AnimationState animationState = animation[config.animation];
 			if (!(animationState == null))
 			{
-				num++;
+				withClip++;
 				switch (config.type)
 				{
 				case AnimationEvents.ProcessType.Play:
-					flag = animation.Play(config.animation, mode);
+					animation.Play(config.animation, mode);
 					break;
 				case AnimationEvents.ProcessType.Blend:
 					animation.Blend(config.animation, config.targetWeight, config.fadeLength);
@@ -115,7 +114,7 @@ public class AnimationEvents : MonoBehaviour
 				}
 			}
 		}
-		return num > 0;
+		return withClip > 0;
 	}
 	public bool Play(string animation)
 	{
@@ -150,17 +149,17 @@ public class AnimationEvents : MonoBehaviour
 		{
 			return;
 		}
-		bool flag = false;
+		bool wasPlaying = false;
 		for (int i = 0; i < this.mAnimations.Length; i++)
 		{
 			Animation animation = this.mAnimations[i];
 			if (animation.IsPlaying(name))
 			{
-				flag = true;
+				wasPlaying = true;
 				animation.Stop(name);
 			}
 		}
-		if (flag)
+		if (wasPlaying)
 		{
 			this.Fire(name);
 		}
@@ -210,21 +209,21 @@ public class AnimationEvents : MonoBehaviour
 		{
 			return false;
 		}
-		bool flag = false;
+		bool anyPlaying = false;
 		for (int i = 0; i < this.mAnimations.Length; i++)
 		{
 			Animation animation = this.mAnimations[i];
 			AnimationState animationState = animation[name];
 			if (!(animationState == null))
 			{
-				if (!flag)
+				if (!anyPlaying)
 				{
-					flag = this.mAnimations[i].IsPlaying(name);
+					anyPlaying = this.mAnimations[i].IsPlaying(name);
 				}
 				animationState.speed = speed;
 			}
 		}
-		return flag;
+		return anyPlaying;
 	}
 	/// <summary>
 	/// Frame to normalized time: frame 15 of a 1 s clip at 30 fps gives 15 / 30 = 0.5. Returns true

@@ -702,11 +702,10 @@ public class PacketHandler
         return true;
     }
     /// <summary>
-    /// Disconnects straight away. The reader is fetched but the payload is not parsed.
+    /// Disconnects straight away; the payload is not parsed.
     /// </summary>
     private static bool OnKickPlayer(short id, byte[] data)
     {
-        PacketReader pr = PacketReader.instance();
         Luncher.instance.PvpDisConnect();
         return true;
     }

@@ -48,16 +48,14 @@ public class TypeSgwsChaperAttrMgr : TableManager<int, TypeSgwsChaperAttr>
     /// </summary>
     public TypeSgwsChaperAttr[] GetItemData()
     {
-        TypeSgwsChaperAttr[] treasureMap = this.GetAllItem();
-        return treasureMap;
+        return this.GetAllItem();
     }
 
     /// <summary>
-    /// The lookup goes by key, which is id, so the argument must be an id despite its name.
+    /// The lookup goes by key, which is id.
     /// </summary>
-    public TypeSgwsChaperAttr GetItemAt(int attrid)
+    public TypeSgwsChaperAttr GetItemAt(int id)
     {
-        TypeSgwsChaperAttr type = this.GetItem(attrid);
-        return type;
+        return this.GetItem(id);
     }
 }

@@ -15,7 +15,7 @@ public class UINetMask : UIFullScreenMask
         
 		juhua = new GameObject("net_mask");
 		juhua.transform.parent = transform;
-		UITexture tex  = juhua.AddComponent<UITexture>();
+		juhua.AddComponent<UITexture>();
         
 		//全屏碰撞盒子
 		BoxCollider box = juhua.AddComponent<BoxCollider>();

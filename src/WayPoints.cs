@@ -28,7 +28,6 @@ public class WayPoints
                 distance = len;
             }
         }
-        int sIndex = 1;
         if (index > 0)
         {
             if (index < corners.Length - 1)
@@ -37,17 +36,11 @@ public class WayPoints
                 float dis2 = (corners[index + 1] - position).sqrMagnitude;
                 if (dis1 < dis2)
                 {
-                    sIndex = index;
                     index--;
-                }
-                else
-                {
-                    sIndex = index + 1;
                 }
             }
             else
             {
-                sIndex = index;
                 index--;
             }
         }

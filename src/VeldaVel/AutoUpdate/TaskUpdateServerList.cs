@@ -17,10 +17,7 @@ namespace VeldaVel.AutoUpdate
 		public override IEnumerator execute()
 		{
 			float fTimeout = 5;
-			StringBuilder sb = new StringBuilder(200);
-			sb.AppendFormat("{0}/{1}/", string.Empty, string.Empty);
-			string strUpdateAddress = sb.ToString();
-            strUpdateAddress = UpdateCfg.It.updateRoot + "csv/";
+            string strUpdateAddress = UpdateCfg.It.updateRoot + "csv/";
 			WWW www = new WWW(strUpdateAddress + SERVER_LIST_FILENAME);
 			Debug.Log("time:" + Time.time);
 			yield return 1;
