@@ -60,7 +60,7 @@ public class CampWar_Revive : MonoBehaviour {
         transform.Find("offset/revive1").gameObject.SetActive(true);
         transform.Find("offset/revive2").gameObject.SetActive(false);
         List<ReviveDB> DB=new List<ReviveDB>();
-        TypeRevive[] reviveDB=TypeReviveMgr.It.GetItemAt(4);
+        TypeRevive[] reviveDB=TypeReviveMgr.It.GetItemsBelow(4);
         if (reviveDB != null)
         {
             foreach (TypeRevive item in reviveDB)

@@ -55,10 +55,9 @@ public class TypeReviveMgr : TableManager<int, TypeRevive>
     public override string TablePath() { return TableUtil.GetPathFromName("type_revive"); }
 
 	/// <summary>
-	/// Despite the name, this returns every row whose id is strictly below the argument. For
-	/// example, 3 gives ids 1 and 2. It returns null, not an empty array, when nothing qualifies.
+	/// Every row whose id is strictly below the argument. For example, 3 gives ids 1 and 2. It returns null, not an empty array, when nothing qualifies.
 	/// </summary>
-	public TypeRevive[] GetItemAt(int id)
+	public TypeRevive[] GetItemsBelow(int id)
 	{
 		TypeRevive[] items = this.GetAllItem();
 		System.Collections.Generic.List<TypeRevive> list = new System.Collections.Generic.List<TypeRevive>();
