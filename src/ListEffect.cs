@@ -13,7 +13,6 @@ public class ListEffect : MonoBehaviour
 	// reposition) is already in place and is not raised again.
 	private List<Vector3> dropped = new List<Vector3>();
 	private int droppedDistance;
-	private int tweenedCount;
 
 	public void ListVerticallyEffect(int count,int distance)
 	{
@@ -36,14 +35,12 @@ public class ListEffect : MonoBehaviour
 		for (int i = 0; i < dropped.Count && i < transform.childCount; i++)
 		{
 			Transform t = transform.GetChild(i);
-			if (i < tweenedCount)
+			// A child whose slide is running is put where it slides to.
+			TweenPosition tp = t.gameObject.GetComponent<TweenPosition>();
+			if (tp != null && tp.enabled)
 			{
-				TweenPosition tp = t.gameObject.GetComponent<TweenPosition>();
-				if (tp != null && tp.enabled)
-				{
-					t.localPosition = tp.to;
-					tp.enabled = false;
-				}
+				t.localPosition = tp.to;
+				tp.enabled = false;
 			}
 			else if (t.localPosition == dropped[i])
 			{
@@ -51,7 +48,6 @@ public class ListEffect : MonoBehaviour
 			}
 		}
 		dropped.Clear();
-		tweenedCount = 0;
 	}
 
 	IEnumerator showVerticallyEffect(int count, int distance)
@@ -59,9 +55,7 @@ public class ListEffect : MonoBehaviour
 		// Animates at most count children; with fewer children all of them are used, and zero or a
 		// negative count animates none.
 		int amount = transform.childCount >= count ? count : transform.childCount;
-		dropped.Clear();
 		droppedDistance = distance;
-		tweenedCount = 0;
 		for (int i = 0; i < amount; i++)
 		{
 			Transform t = transform.GetChild(i);
@@ -83,7 +77,6 @@ public class ListEffect : MonoBehaviour
 				GameObject.DestroyImmediate(tween);
 			}
 			TweenPosition tp = t.gameObject.AddComponent<TweenPosition>();
-			tweenedCount = i + 1;
 			tp.from = t.localPosition;
 			tp.to = new Vector3(t.localPosition.x, t.localPosition.y+distance,0);
 			tp.duration = 0.3f;
@@ -99,9 +92,7 @@ public class ListEffect : MonoBehaviour
 	IEnumerator showVerticallyEffect(int count, int distance, float duration, float waitTime)
 	{
 		int amount = transform.childCount >= count ? count : transform.childCount;
-		dropped.Clear();
 		droppedDistance = distance;
-		tweenedCount = 0;
 		for (int i = 0; i < amount; i++)
 		{
 			Transform t = transform.GetChild(i);
@@ -119,7 +110,6 @@ public class ListEffect : MonoBehaviour
 				GameObject.DestroyImmediate(tween);
 			}
 			TweenPosition tp = t.gameObject.AddComponent<TweenPosition>();
-			tweenedCount = i + 1;
 			if (t.GetComponent<UIWidget>())
 			{
 				// Widgets start invisible and fade in over the same duration as the slide;
