@@ -109,10 +109,10 @@ internal class CharacterShadow : MonoBehaviour
         GTQuality quality = GTQuality.singleton();
         if (quality != null)
         {
-            setQuality(quality.get());
+            m_Quality = quality.get();
         }
         // Shadows can only be built after the atlas loads, because addCharacter reads m_shadow1
-        // and m_shadow2.
+        // and m_shadow2: the atlas callback's ReBuild picks the quality's handler.
         GTResourceManager.LoadAsync(new string[] { "UI/Shadow/shadow.prefab" }, new GTResourceManager.LoadCompleteCallback(LoadAtlasCompleteCallback), null, false);
     }
 

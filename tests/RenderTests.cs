@@ -41,6 +41,33 @@ public class RenderTests
         Assert.Equal(handlers - 1, Handlers(EventID.RoleCreate));
     }
 
+    // A shadow object started with a saved Medium quality while the battle's roles stand: their shadows wait for the atlas.
+    [Fact]
+    public void SavedMediumQualityShadowsWaitForTheirAtlas()
+    {
+        var errors = new System.Collections.Generic.List<string>();
+        Application.LogCallback log = (m, s, t) => { if (m.Contains("Exception")) errors.Add(m); };
+        FieldInfo quality = typeof(GTQuality).GetField("p_Singleton", BindingFlags.NonPublic | BindingFlags.Static);
+        System.Type shadowType = typeof(Role).Assembly.GetType("CharacterShadow");
+        Host.Boot("defense");
+        GameObject shadow = null;
+        Assert.True(Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900));
+        Object.Destroy(shadow);
+        PlayerPrefs.SetInt("huazhi", (int)GTQuality.Type.Medium);
+        quality.SetValue(null, null); // read from the saved setting, and no atlas loaded yet, as in a new process
+        foreach (string uvs in new[] { "m_shadow1", "m_shadow2" })
+            shadowType.GetField(uvs, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        PlayerLoop.RunFrame(0.1f);
+        Application.logMessageReceived += log;
+        shadowType.GetProperty("Intance").GetValue(null);
+        bool built = Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900);
+        Application.logMessageReceived -= log;
+        quality.SetValue(null, null);
+        Assert.Empty(errors);
+        Assert.True(built);
+        Assert.Equal(3, QualitySettings.GetQualityLevel());
+    }
+
     static RenderTextureCreator Preview(int w, int h)
     {
         var owner = new GameObject("owner");
