@@ -124,14 +124,14 @@ public class UIGridEx : MonoBehaviour
 		if (null == trans || null == trans.gameObject || trans == cachedTransform ) return false;
 		
 		// A new template makes every existing clone stale, so active and pooled cells are
-		// destroyed before rebuilding.
+		// destroyed before rebuilding, and so is the template it replaces.
 		if (trans != m_Template)
 		{
 			ClearCaches(true);
-		}
-		else if (null != m_Template && null != m_Template.gameObject)
-		{
-			DestroyImmediate(m_Template.gameObject);
+			if (null != m_Template && null != m_Template.gameObject)
+			{
+				DestroyImmediate(m_Template.gameObject);
+			}
 		}
 		
 		m_Template = trans;

@@ -111,7 +111,10 @@ public class UITableEx : MonoBehaviour
 	/// </summary>
 	public int setDataNumber(int number)
 	{
+		// Rows of an earlier load go, and the recycling starts again from the first row.
+		if (itemList != null) foreach (TableEXItem old in itemList) Destroy(old.go);
 		itemList = new List<TableEXItem>();
+		temp_idx = 0;
 		this.itemCount = number;
 		addBaseComponents();
 		//能在缓冲区显示的最多item
@@ -258,7 +261,7 @@ public class UITableEx : MonoBehaviour
 	{
 		if (newCount != itemCount)
 		{
-			if (newCount < itemCount && newCount < contentItemN)
+			if (newCount < itemCount && newCount <= contentItemN)
 			{
 				// Sorted from top to bottom so the rows removed from the end are the lowest ones.
 				itemList.Sort(delegate(TableEXItem t1, TableEXItem t2) { return (int)(t2.go.transform.localPosition.y - t1.go.transform.localPosition.y); });
@@ -298,11 +301,11 @@ public class UITableEx : MonoBehaviour
 				}
 
 			}
-			// Extra rows are created only while the total still fits on screen; beyond that the
-			// existing pool is enough.
-			if (newCount > itemCount && newCount <= contentItemN)
+			// Extra rows are created only until the pool holds a screen plus the spare; beyond that
+			// the pool is enough.
+			if (newCount > itemCount && itemCount < contentItemN + dumpItemN)
 			{
-				for (int i = itemCount; i < newCount; i++)
+				for (int i = itemCount; i < Mathf.Min(newCount, contentItemN + dumpItemN); i++)
 
 				{
 					GameObject go = Object.Instantiate(item.gameObject) as GameObject;

@@ -51,8 +51,9 @@ public class UiTests
     {
         Boot();
         var grid = Grid(250, 100);
+        Transform cell = new GameObject("cell").transform;
         Lua("a.maxPerLine = 4 a:SetTemplate(b) filled = {} a.FillGrid = function(id, t) filled[#filled + 1] = id end a:SetCellCount(10, 0, 0)",
-            grid, new GameObject("cell").transform);
+            grid, cell);
         Assert.Equal("0@0,0 1@100,0 2@200,0 4@0,-50 5@100,-50 6@200,-50", Cells(grid));
         Assert.Equal(new Vector3(400, 150, 0), grid.transform.parent.GetComponent<UIScrollViewEx>().bounds.size);
 
@@ -60,6 +61,10 @@ public class UiTests
         Assert.Equal("1@-50,0 2@50,0 3@150,0 5@-50,-50 6@50,-50 7@150,-50", Cells(grid));
         Assert.Equal(6, grid.transform.childCount);   // column 0's cells were reused for column 3
         Assert.Equal("0,1,2,4,5,6,3,7", Lua("return table.concat(filled, ',')"));
+        // The same template set again stays the template, and the cells are built from it again.
+        Assert.Equal(true, Lua("return a:SetTemplate(b)", grid, cell));
+        Assert.True(cell != null);
+        Assert.Equal("1@-50,0 2@50,0 3@150,0 5@-50,-50 6@50,-50 7@150,-50", Cells(grid));
     }
 
     // A clipped scroll view with a UITableEx of rows 100 high, padded by 10.
@@ -93,6 +98,27 @@ public class UiTests
         Frames(1);
         Assert.Equal("110 220 330 440 550 660", Rows(table));
         Assert.Equal("0,1,2,3,4,5,6", Lua("return table.concat(filled, ',')"));
+    }
+
+    // A reload starts again from the first row; a count of one screen drops the spare row, and a longer list gets it back.
+    [Fact]
+    public void TableRowsFollowAReloadAndANewCount()
+    {
+        Boot();
+        UITableEx table = Table();
+        Lua("filled = {} a.itemContent = function(i, go) filled[#filled + 1] = i end a:setDataNumber(20)", table);
+        table.transform.parent.GetComponent<UIScrollView>().MoveRelative(new Vector3(0, 120, 0));
+        Frames(1);
+        table.setDataNumber(20);
+        Frames(2);
+        Assert.Equal("0 110 220 330 440 550", Rows(table));
+        table.RefreshView(5, -1);
+        Frames(2);
+        Assert.Equal("0 110 220 330 440", Rows(table));
+        table.RefreshView(20, -1);
+        Frames(2);
+        Assert.Equal("0 110 220 330 440 550", Rows(table));
+        Assert.Equal(0L, Lua("local low = 0 for _, i in ipairs(filled) do low = math.min(low, i) end return low"));
     }
 
     // A gap inserted at row g pushes rows from g down; the first visible row is found with the gap taken off.
