@@ -124,18 +124,18 @@ public class BoxSelector : ScopeSelector
 
             float ZZ = A * D - B * C;
             if (ZZ == 0)
-                return false;
+                continue;
 
             float dx = v1.x - from2.x;
             float dy = v1.y - from2.y;
 
             float r = (dx * D - dy * C) / ZZ;
             if (r < 0 || r > 1)
-                return false;
+                continue;
 
             float s = (dx * B - dy * A) / ZZ;
             if (s < 0 || s > 1)
-                return false;
+                continue;
 
             return true;
         }

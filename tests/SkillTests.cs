@@ -169,6 +169,41 @@ public class SkillTests : IDisposable
         Assert.Equal(side, box.Test(new Vector3(0, 0, 1) + Quaternion.Euler(0, 90, 0) * new Vector3(x, y, z)));
     }
 
+    // A segment crosses the 2x2 box through any of its four edges, also one parallel to the first edge.
+    [Theory]
+    [InlineData(0, 0, 2, 0)]
+    [InlineData(0, -2, 0, 0)]
+    public void BoxSelectorFindsASegmentCrossingAnEdge(float x1, float z1, float x2, float z2)
+    {
+        var box = new BoxSelector();
+        box.SetSize(new Vector3(2, 1, 2));
+        Assert.True(box.Intersection(new Vector3(x1, 0, z1), new Vector3(x2, 0, z2)));
+    }
+
+    // From rest an acceleration moves the host along its own forward in the world, under a turned and scaled
+    // parent, and each run starts from rest again.
+    [Fact]
+    public void StraightLineAcceleratesFromRestEachRun()
+    {
+        Host.Start();
+        Transform parent = new GameObject("parent").transform, host = new GameObject("host").transform;
+        parent.localRotation = Quaternion.Euler(0, 90, 0);
+        parent.localScale = Vector3.one * 2;
+        host.parent = parent;
+        var doc = new System.Xml.XmlDocument();
+        doc.LoadXml("<StraightLine host=\"h\" speed=\"(0,0,0)\" acceleration=\"(0,0,2)\"/>");
+        AC line = AC.Create(doc.DocumentElement);
+        line.data = ACData.Create(null);
+        line.data.SetUserData("h", host);
+        for (int run = 1; run <= 2; run++)
+        {
+            line.start();
+            for (int i = 0; i < 5; i++) line.update(0.1f); // 2 * 0.1 * 0.1 * (1 + 2 + 3 + 4 + 5)
+            line.stop();
+            Assert.True(Vector3.Distance(new Vector3(0, 0, 0.3f * run), host.position) < 1e-4f, host.position.ToString());
+        }
+    }
+
     [Theory]
     [InlineData(90, 30, 3, TestResult.In)]
     [InlineData(90, 60, 3, TestResult.Right)]

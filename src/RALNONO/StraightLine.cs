@@ -21,6 +21,7 @@ namespace RALNONO
         {
             base.OnEnter();
             status = RunStatus.RUNNING;
+            mTime = 0;
 
             AC.ConvertToTransform(data.FindObject(host), ref mTarget);
 
@@ -30,8 +31,8 @@ namespace RALNONO
             }
 
             AC.ConvertToVector3(data.FindObject(speed), ref mSpeed);
-            // 实际像素/每移动秒
-            if (mSpeed == UnityEngine.Vector3.zero)
+            // 实际像素/每移动秒; from rest only an acceleration moves the host
+            if (mSpeed == UnityEngine.Vector3.zero && null == acceleration)
             {
                 return;
             }
@@ -66,7 +67,7 @@ namespace RALNONO
                 currentSpeed += mTime * mASpeed;
             }
             Vector3 delta = currentSpeed * dt;
-            mTarget.localPosition += delta;
+            mTarget.position += delta;
 
             if (updateRotation)
             {
