@@ -1103,8 +1103,8 @@ public class GTTools
     }
 
     /// <summary>
-    /// Only sets a flag. The entry is dropped at the end of the next updateColckFun, and a
-    /// registerClockFun before then revives it. One registered since the last update is dropped at once.
+    /// Only sets a flag: the entry is not called again and is dropped at the end of the next
+    /// updateColckFun, and a registerClockFun before then revives it. One registered since the last update is dropped at once.
     /// </summary>
     public static bool unregisterClockFun(NoneParamCallBack callback)
     {
@@ -1133,7 +1133,7 @@ public class GTTools
         {
             Timer t = allTimeData[i];
             float dt = nowTime - t.StartTime;
-            if (dt >= t.WorkingTime)
+            if (dt >= t.WorkingTime && !t.delete)
             {
                 int execCnt = Mathf.FloorToInt(dt / t.WorkingTime);
                 float lastTime = dt % t.WorkingTime;

@@ -27,7 +27,8 @@ GTTools.registerClockFun(1, T3, 0) GTTools.unregisterClockFun(T3)");
         Host.RunUntil(() => false, 33, 0.375f); // 12.375 s in frames that overshoot each second
         Assert.Equal("12 2 0", LuaState.main.doString("return n[1] .. ' ' .. n[2] .. ' ' .. n[3]"));
         LuaState.main.doString("GTTools.unregisterClockFun(T1)"); // the timer list outlives this test's Lua
-        PlayerLoop.RunFrame(0.1f);
+        PlayerLoop.RunFrame(1f); // past T1's next second: an unregistered timer is not called again
+        Assert.Equal(12L, LuaState.main.doString("return n[1]"));
     }
 
     [Fact]
