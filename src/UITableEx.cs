@@ -111,10 +111,13 @@ public class UITableEx : MonoBehaviour
 	/// </summary>
 	public int setDataNumber(int number)
 	{
-		// Rows of an earlier load go, and the recycling starts again from the first row.
+		// Rows of an earlier load go, and the recycling starts again from the first row, with no row
+		// expanded.
 		if (itemList != null) foreach (TableEXItem old in itemList) Destroy(old.go);
 		itemList = new List<TableEXItem>();
 		temp_idx = 0;
+		offset_index = -1;
+		offset_value = 0;
 		this.itemCount = number;
 		addBaseComponents();
 		//能在缓冲区显示的最多item

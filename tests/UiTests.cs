@@ -100,7 +100,7 @@ public class UiTests
         Assert.Equal("0,1,2,3,4,5,6", Lua("return table.concat(filled, ',')"));
     }
 
-    // A reload starts again from the first row; a count of one screen drops the spare row, and a longer list gets it back.
+    // A reload starts again from the first row, with no row expanded; a count of one screen drops the spare row, and a longer list gets it back.
     [Fact]
     public void TableRowsFollowAReloadAndANewCount()
     {
@@ -108,6 +108,7 @@ public class UiTests
         UITableEx table = Table();
         Lua("filled = {} a.itemContent = function(i, go) filled[#filled + 1] = i end a:setDataNumber(20)", table);
         table.transform.parent.GetComponent<UIScrollView>().MoveRelative(new Vector3(0, 120, 0));
+        table.setItemSizeChange(2, 40);
         Frames(1);
         table.setDataNumber(20);
         Frames(2);
