@@ -18,12 +18,19 @@ public class RenderTests
     static int Handlers(EventID id) =>
         ((ICollection)((IList)typeof(EventManager).GetField("mHandleListArray", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))[(int)id]).Count;
 
+    // The shadow object once its mesh holds the quads of the battle's two roles, else null.
+    static GameObject BuiltShadow()
+    {
+        GameObject shadow = GameObject.Find("CharacterShadow");
+        return shadow && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8 ? shadow : null;
+    }
+
     [Fact]
     public void ShadowsFollowRolesAndLeaveWithTheirObject()
     {
         Host.Boot("defense");
         GameObject shadow = null;
-        Assert.True(Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900));
+        Assert.True(Host.RunUntil(() => (shadow = BuiltShadow()) != null, 900));
         Mesh mesh = shadow.GetComponent<MeshFilter>().sharedMesh;
         Role[] roles = Enumerable.Range(0, RoleManager.Count).Select(RoleManager.GetRoleByIndex).Where(r => r).ToArray();
         Role a = roles[0], b = roles[1];
@@ -51,7 +58,7 @@ public class RenderTests
         System.Type shadowType = typeof(Role).Assembly.GetType("CharacterShadow");
         Host.Boot("defense");
         GameObject shadow = null;
-        Assert.True(Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900));
+        Assert.True(Host.RunUntil(() => (shadow = BuiltShadow()) != null, 900));
         Object.Destroy(shadow);
         PlayerPrefs.SetInt("huazhi", (int)GTQuality.Type.Medium);
         quality.SetValue(null, null); // read from the saved setting, and no atlas loaded yet, as in a new process
@@ -60,7 +67,7 @@ public class RenderTests
         PlayerLoop.RunFrame(0.1f);
         Application.logMessageReceived += log;
         shadowType.GetProperty("Intance").GetValue(null);
-        bool built = Host.RunUntil(() => (shadow = GameObject.Find("CharacterShadow")) && shadow.GetComponent<MeshFilter>().sharedMesh.vertices.Length == 8, 900);
+        bool built = Host.RunUntil(() => BuiltShadow() != null, 900);
         Application.logMessageReceived -= log;
         quality.SetValue(null, null);
         Assert.Empty(errors);
